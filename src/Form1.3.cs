@@ -699,49 +699,49 @@ namespace FlightSimulatorFirstOfficer
                     if (string.Equals(splitconfig[0], "add1"))
                     {
                         btnAddon1.Text = splitconfig[1];
-                        this.addon1 = splitconfig[2];
+                        addon1 = splitconfig[2];
                     }
 
                     if (string.Equals(splitconfig[0], "add2"))
                     {
                         btnAddon2.Text = splitconfig[1];
-                        this.addon2 = splitconfig[2];
+                        addon2 = splitconfig[2];
                     }
 
                     if (string.Equals(splitconfig[0], "add3"))
                     {
                         btnAddon3.Text = splitconfig[1];
-                        this.addon3 = splitconfig[2];
+                        addon3 = splitconfig[2];
                     }
 
                     if (string.Equals(splitconfig[0], "add4"))
                     {
                         btnAddon4.Text = splitconfig[1];
-                        this.addon4 = splitconfig[2];
+                        addon4 = splitconfig[2];
                     }
 
                     if (string.Equals(splitconfig[0], "add5"))
                     {
                         btnAddon5.Text = splitconfig[1];
-                        this.addon5 = splitconfig[2];
+                        addon5 = splitconfig[2];
                     }
 
                     if (string.Equals(splitconfig[0], "add6"))
                     {
                         btnAddon6.Text = splitconfig[1];
-                        this.addon6 = splitconfig[2];
+                        addon6 = splitconfig[2];
                     }
 
                     if (string.Equals(splitconfig[0], "add7"))
                     {
                         btnAddon7.Text = splitconfig[1];
-                        this.addon7 = splitconfig[2];
+                        addon7 = splitconfig[2];
                     }
 
                     if (string.Equals(splitconfig[0], "add8"))
                     {
                         btnAddon8.Text = splitconfig[1];
-                        this.addon8 = splitconfig[2];
+                        addon8 = splitconfig[2];
                     }
 
                     // The empty checks run after every line, so a button is disabled whenever its

@@ -338,9 +338,9 @@ namespace FlightSimulatorFirstOfficer
                 getAirportRwyData(txtFromICAO.Text, cbFromICAORwys);
             }
 
-            // The distance is only computed once the other airport has resolved, shown by its
-            // group box title being non-empty.
-            if (txtToICAO.Text.Length == 4 & (gbDestAirPortInfo.Text != ""))
+            // The distance is only computed once both airports have resolved, shown by their
+            // group box titles being non-empty.
+            if (txtToICAO.Text.Length == 4 & (gbDestAirPortInfo.Text != "") & (gbDepAirPortInfo.Text != ""))
                 {
                 lblTripDistance.Text = MathManager.CalcAiportToAirportDist(txtFromICAO.Text, txtToICAO.Text).ToString();
                 lblDistanceToGo.Text = lblTripDistance.Text;
@@ -374,7 +374,7 @@ namespace FlightSimulatorFirstOfficer
                 getAirportRwyData(txtToICAO.Text, cbToICAORwys);
                 // Unlike the departure handler, the distance here is computed only inside the
                 // lookup branch.
-                if (txtFromICAO.Text.Length == 4 & (gbDepAirPortInfo.Text != ""))
+                if (txtFromICAO.Text.Length == 4 & (gbDepAirPortInfo.Text != "") & (gbDestAirPortInfo.Text != ""))
                 {
                     lblTripDistance.Text = MathManager.CalcAiportToAirportDist(txtFromICAO.Text, txtToICAO.Text).ToString();
                     lblDistanceToGo.Text = lblTripDistance.Text;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Net;
 using System.IO;
-using xrfsuipc;
 
 namespace FlightSimulatorFirstOfficer.Classes
 {

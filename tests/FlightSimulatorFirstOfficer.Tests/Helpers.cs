@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FSUIPC;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FlightSimulatorFirstOfficer.Tests
+{
+    /// <summary>
+    /// Reaches the windows' private controls and handlers as the user would through them.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(this object form, string name) => (T)form.GetType().GetField(name, Any).GetValue(form);
+
+        public static void Run(this object form, string handler) =>
+            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { form, EventArgs.Empty });
+
+        public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().Single();
+
+        public static Form1 MainWindow()
+        {
+            var form = new Form1();
+            form.Show();
+            return form;
+        }
+
+        public static void Type(this Form1 form, string from, string to)
+        {
+            form.Get<TextBox>("txtFromICAO").Text = from;
+            form.Get<TextBox>("txtToICAO").Text = to;
+        }
+    }
+
+    /// <summary>
+    /// Answers the message boxes the program opens and keeps their texts.
+    /// </summary>
+    sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        private readonly Timer timer = new Timer { Interval = 50 };
+
+        public Dialogs(DialogResult answer = DialogResult.Yes)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    var buttons = (Button[])box.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    (buttons.FirstOrDefault(b => b != null && b.DialogResult == answer) ?? buttons.First(b => b != null)).PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() => timer.Dispose();
+    }
+
+    /// <summary>
+    /// The simulator's offset file, as stubs/sim.py keeps it, for each test a fresh one.
+    /// </summary>
+    sealed class Sim : IDisposable
+    {
+        public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+        public readonly string Path = System.IO.Path.Combine(Dir, "test.sim");
+        private static readonly string[] Kept = { "user.cfg" };
+        private readonly Dictionary<string, byte[]> saved = Kept.ToDictionary(f => f, f => File.ReadAllBytes(System.IO.Path.Combine(Dir, f)));
+
+        public Sim()
+        {
+            Environment.SetEnvironmentVariable("FSUIPC_SIM", Path);
+            // Values a former test left set are written once, then every offset reads zero.
+            File.WriteAllBytes(Path, new byte[0x10000]);
+            FSUIPCConnection.Open();
+            FSUIPCConnection.Process();
+            File.WriteAllBytes(Path, new byte[0x10000]);
+            FSUIPCConnection.Process();
+            FSUIPCConnection.Close();
+            Set(0x0366, (short)1);
+        }
+
+        public void Set(int address, object value)
+        {
+            byte[] data = value is byte b ? new[] { b } : value is short s ? BitConverter.GetBytes(s)
+                : value is int i ? BitConverter.GetBytes(i) : BitConverter.GetBytes((double)value);
+            using (var file = new FileStream(Path, FileMode.Open))
+            {
+                file.Seek(address, SeekOrigin.Begin);
+                file.Write(data, 0, data.Length);
+            }
+        }
+
+        public byte[] Get(int address, int length) => File.ReadAllBytes(Path).Skip(address).Take(length).ToArray();
+
+        public int Int(int address) => BitConverter.ToInt32(Get(address, 4), 0);
+
+        public string Text(int address) => new string(Get(address, 128).TakeWhile(c => c != 0).Select(c => (char)c).ToArray());
+
+        public void Dispose()
+        {
+            FSUIPCConnection.Close();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+            foreach (var file in saved)
+            {
+                File.WriteAllBytes(System.IO.Path.Combine(Dir, file.Key), file.Value);
+            }
+        }
+    }
+}
