@@ -376,6 +376,7 @@ namespace FlightSimulatorFirstOfficer
                 #region Weather Message Listener
                 // The listeners run on every tick, whatever the phase.
                 dispatchMsgListeners();
+                Classes.VirtualCoPilot.copilotIceMgr(txtAcftMSL.Text);
 
                 #endregion Weather Message Listener
 

@@ -150,6 +150,7 @@ namespace FlightSimulatorFirstOfficer
             if (DispatchManager.dispatchcounter > 12000)
             {
                 DispatchManager.turbModAirborne();
+                DispatchManager.iceModAirborne();
             }
 
             // The destination weather is fetched once, on its own thread, at 54 units out. It is
@@ -178,6 +179,10 @@ namespace FlightSimulatorFirstOfficer
         private void approach()
         {
             AircraftSystems.FlapsCallOut();
+            if (VirtualCoPilot.callILS == 1)
+            {
+                VirtualCoPilot.ILSstatus();
+            }
             if (VirtualCoPilot.setautobrkforlnding == 1)
             {
                 VirtualCoPilot.SetAcftAutoBrakes();

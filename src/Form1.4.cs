@@ -144,7 +144,7 @@ namespace FlightSimulatorFirstOfficer
                     CheckList.AircraftProfile(fileName);
                     // The profile name shown is the file name with its directory and ".cfg"
                     // removed, e.g. "...\\Aircraft\\B737.cfg" gives "B737".
-                    string strval = fileName.Substring(fileName.LastIndexOf("\\")).Replace("\\", "").Replace(".cfg", "");
+                    string strval = System.IO.Path.GetFileName(fileName).Replace(".cfg", "");
                     txtAcftProfile.Text = strval;
                     // Setting the flap count throws if flapsNum lies outside the control's Minimum
                     // and Maximum; the catch then logs the error and skips the mode title.

@@ -1481,8 +1481,8 @@ namespace FlightSimulatorFirstOfficer.Classes
                         VirtualCoPilot.mngaltimeter = Convert.ToInt32(pilotvalue[1]);
                     }
                     // A profile key does not always match the field it sets. mngAcftHdg sets
-                    // setHdgToAcftPos, setspeed sets setSpdOnTakeOff, disautopilotagl sets
-                    // disconap, disautothrottle sets disconat, and call80knots sets
+                    // setHdgToAcftPos, setspeed sets setSpdOnTakeOff, disconnectap sets
+                    // disconap, disconnectat sets disconat, and call80knots sets
                     // callEightyKnots.
                     if (String.Equals(pilotvalue[0], "mngAcftHdg"))
                     {
@@ -1512,11 +1512,11 @@ namespace FlightSimulatorFirstOfficer.Classes
                     {
                         VirtualCoPilot.setap = Convert.ToInt32(pilotvalue[1]);
                     }
-                    if (String.Equals(pilotvalue[0], "disautopilotagl"))
+                    if (String.Equals(pilotvalue[0], "disconnectap"))
                     {
                         VirtualCoPilot.disconap = Convert.ToInt32(pilotvalue[1]);
                     }
-                    if (String.Equals(pilotvalue[0], "disautothrottle"))
+                    if (String.Equals(pilotvalue[0], "disconnectat"))
                     {
                         VirtualCoPilot.disconat = Convert.ToInt32(pilotvalue[1]);
                     }

@@ -451,30 +451,30 @@ namespace FlightSimulatorFirstOfficer.Classes
                 // if ice is forecast at ground level then turn on engine ice
                 if (FlightSimValues.Ground_or_Air.Value == 1 && FlightSimValues.lowerice.Value == 1)
                 {
-                    // all commands are send to ensure the command is sent correctly
+                    // every engine's anti-ice is turned on
                     FlightSimValues.eng1AntiIce.Value = 1;
-                    FlightSimValues.eng1AntiIce.Value = 2;
-                    FlightSimValues.eng1AntiIce.Value = 3;
-                    FlightSimValues.eng1AntiIce.Value = 4;
+                    FlightSimValues.eng2AntiIce.Value = 1;
+                    FlightSimValues.eng3AntiIce.Value = 1;
+                    FlightSimValues.eng4AntiIce.Value = 1;
                 }
 
                 // if ice is forecast at altitude
                 if (FlightSimValues.Ground_or_Air.Value == 0 && alt > lowericeceil && alt < uppericeceil && FlightSimValues.lowerice.Value == 1)
                 {
-                    // all commands are send to ensure the command is sent correctly
+                    // every engine's anti-ice is turned on
                     FlightSimValues.eng1AntiIce.Value = 1;
-                    FlightSimValues.eng1AntiIce.Value = 2;
-                    FlightSimValues.eng1AntiIce.Value = 3;
-                    FlightSimValues.eng1AntiIce.Value = 4;
+                    FlightSimValues.eng2AntiIce.Value = 1;
+                    FlightSimValues.eng3AntiIce.Value = 1;
+                    FlightSimValues.eng4AntiIce.Value = 1;
                 }
 
                 // if aircraft is in air within the ice band and no ice is forecast. Turn off ice
                 if (FlightSimValues.Ground_or_Air.Value == 0 && alt > lowericeceil && alt < uppericeceil && FlightSimValues.lowerice.Value == 0)
                 {
                     FlightSimValues.eng1AntiIce.Value = 0;
-                    FlightSimValues.eng1AntiIce.Value = 0;
-                    FlightSimValues.eng1AntiIce.Value = 0;
-                    FlightSimValues.eng1AntiIce.Value = 0;
+                    FlightSimValues.eng2AntiIce.Value = 0;
+                    FlightSimValues.eng3AntiIce.Value = 0;
+                    FlightSimValues.eng4AntiIce.Value = 0;
                 }
             }
         }

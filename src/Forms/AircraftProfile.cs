@@ -1221,10 +1221,10 @@ namespace FlightSimulatorFirstOfficer.Forms
                     // value is kept.
                     activeAcftprofile = acftProfilePathAndName;
                     // Strips the folder and extension from the chosen path to get the profile
-                    // name. For example, "...\Aircraft\B737.cfg" becomes "\B737.cfg" and then
+                    // name. For example, "...\Aircraft\B737.cfg" becomes "B737.cfg" and then
                     // "B737". Replace is case-sensitive and removes ".cfg" wherever it appears, so
                     // a file named "B737.CFG" keeps its extension in the name.
-                    String tempProfileName = acftProfilePathAndName.Substring(acftProfilePathAndName.LastIndexOf("\\")).Replace("\\", "").Replace(".cfg", "");
+                    String tempProfileName = Path.GetFileName(acftProfilePathAndName).Replace(".cfg", "");
                     // Setting the text raises TextChanged, which recolours the name box.
                     txtAcftProfileName.Text = tempProfileName;
                 }

@@ -18,7 +18,12 @@ namespace FlightSimulatorFirstOfficer.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
-        public static T Get<T>(this object form, string name) => (T)form.GetType().GetField(name, Any).GetValue(form);
+        public static T Get<T>(this object form, string name)
+        {
+            Type type = form.GetType();
+            while (type.GetField(name, Any) == null) type = type.BaseType;
+            return (T)type.GetField(name, Any).GetValue(form);
+        }
 
         public static void Run(this object form, string handler) =>
             form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { form, EventArgs.Empty });
@@ -46,6 +51,17 @@ namespace FlightSimulatorFirstOfficer.Tests
     {
         public readonly List<string> Texts = new List<string>();
         private readonly Timer timer = new Timer { Interval = 50 };
+        private FileDialog fileDialog;
+        private string fileName;
+
+        /// <summary>
+        /// The next time the dialog opens, the file is chosen in it.
+        /// </summary>
+        public void Choose(FileDialog dialog, string path)
+        {
+            fileDialog = dialog;
+            fileName = path;
+        }
 
         public Dialogs(DialogResult answer = DialogResult.Yes)
         {
@@ -56,6 +72,12 @@ namespace FlightSimulatorFirstOfficer.Tests
                     Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
                     var buttons = (Button[])box.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
                     (buttons.FirstOrDefault(b => b != null && b.DialogResult == answer) ?? buttons.First(b => b != null)).PerformClick();
+                }
+                if (fileDialog != null && fileDialog.Get<Form>("form").Visible)
+                {
+                    fileDialog.Get<ComboBox>("fileNameComboBox").Text = fileName;
+                    fileDialog.Get<Button>("openSaveButton").PerformClick();
+                    fileDialog = null;
                 }
             };
             timer.Start();
@@ -84,6 +106,12 @@ namespace FlightSimulatorFirstOfficer.Tests
             File.WriteAllBytes(Path, new byte[0x10000]);
             FSUIPCConnection.Process();
             FSUIPCConnection.Close();
+            // As stubs/sim.py init: 10:20:30 on day 45 of 2026, on the ground.
+            Set(0x0238, (byte)10);
+            Set(0x0239, (byte)20);
+            Set(0x023A, (byte)30);
+            Set(0x023E, (short)45);
+            Set(0x0240, (short)2026);
             Set(0x0366, (short)1);
         }
 
