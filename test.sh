@@ -1,9 +1,11 @@
 #!/usr/bin/env bash
-# Builds the program, its stand-ins and the tests, then runs every test under a virtual display.
+# Builds the program, its stand-ins and the tests, starts the METAR server stand-in, then runs every
+# test under a virtual display.
 # Success is read from the runner's summary: Mono may abort while it shuts down after the last test.
 set -eo pipefail
 cd "$(dirname "$0")"
 dotnet build tests/FlightSimulatorFirstOfficer.Tests/FlightSimulatorFirstOfficer.Tests.csproj -nologo -v q
+bash stubs/metar.sh
 cd tests/FlightSimulatorFirstOfficer.Tests/bin/Debug/net48
 log=$(mktemp)
 MONO_IOMAP=all xvfb-run -a mono FlightSimulatorFirstOfficer.Tests.exe -noColor 2>&1 | tee "$log" || true

@@ -220,6 +220,10 @@ namespace FlightSimulatorFirstOfficer.Classes
         /// </summary>
         public static string dispatchmsg = "";
         public static string hifiWxPath = "";
+        /// <summary>
+        /// Server part of the METAR address; user.cfg wxserver replaces it.
+        /// </summary>
+        public static string wxServer = "ftp://tgftp.nws.noaa.gov";
         public static string icoa = "";
         public static int FromIcaoWxFlag = 0;
         public static int ToIcaoWxFlag = 0;
@@ -528,15 +532,16 @@ namespace FlightSimulatorFirstOfficer.Classes
         }
         /// <summary>
         /// Fetches the current METAR for the station in icoa, over FTP, from the per-station text
-        /// files of the public NOAA service. The file name is the station code plus ".TXT", so icoa
-        /// must be set before the call and must match the name used on the server.
+        /// files of the public NOAA service, or of the server user.cfg wxserver names. The file
+        /// name is the station code plus ".TXT", so icoa must be set before the call and must
+        /// match the name used on the server.
         /// </summary>
         public static void NOAAWxInfo()
         {
             StringBuilder sb = new StringBuilder();
             Byte[] buf = new Byte[8192];
 
-            FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create("ftp://tgftp.nws.noaa.gov/data/observations/metar/stations/" + icoa + ".TXT");
+            FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create(wxServer + "/data/observations/metar/stations/" + icoa + ".TXT");
             // No exception handling here. A failed connection or an unknown station throws out of
             // this method, before dispatchmsg or DispatchThreadActiveFlag change.
             FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();

@@ -140,6 +140,15 @@ namespace FlightSimulatorFirstOfficer.Classes
                             }
                         }
 
+                        // METAR server
+                        if (String.Equals(arrLine[0], "wxserver"))
+                        {
+                            if ((arrLine[1]) != "")
+                            {
+                                DispatchManager.wxServer = arrLine[1];
+                            }
+                        }
+
                         // setCheck List Delay
                         if (String.Equals(arrLine[0], "chklistdelay"))
                         {

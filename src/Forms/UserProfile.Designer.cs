@@ -54,6 +54,8 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtchklistdelay = new System.Windows.Forms.TextBox();
             this.lblwx = new System.Windows.Forms.Label();
             this.txtwx = new System.Windows.Forms.TextBox();
+            this.lblwxserver = new System.Windows.Forms.Label();
+            this.txtwxserver = new System.Windows.Forms.TextBox();
             this.lblAddonLabel = new System.Windows.Forms.Label();
             this.lblAddonPath = new System.Windows.Forms.Label();
             this.lbladd1 = new System.Windows.Forms.Label();
@@ -118,9 +120,11 @@ namespace FlightSimulatorFirstOfficer.Forms
             // 
             this.grpbxWeather.Controls.Add(this.lblwx);
             this.grpbxWeather.Controls.Add(this.txtwx);
+            this.grpbxWeather.Controls.Add(this.lblwxserver);
+            this.grpbxWeather.Controls.Add(this.txtwxserver);
             this.grpbxWeather.Location = new System.Drawing.Point(255, 12);
             this.grpbxWeather.Name = "grpbxWeather";
-            this.grpbxWeather.Size = new System.Drawing.Size(370, 54);
+            this.grpbxWeather.Size = new System.Drawing.Size(370, 80);
             this.grpbxWeather.TabStop = false;
             this.grpbxWeather.Text = "Weather";
             // 
@@ -152,7 +156,7 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.grpbxAddons.Controls.Add(this.lbladd8);
             this.grpbxAddons.Controls.Add(this.txtadd8);
             this.grpbxAddons.Controls.Add(this.txtadd8path);
-            this.grpbxAddons.Location = new System.Drawing.Point(255, 74);
+            this.grpbxAddons.Location = new System.Drawing.Point(255, 100);
             this.grpbxAddons.Name = "grpbxAddons";
             this.grpbxAddons.Size = new System.Drawing.Size(370, 250);
             this.grpbxAddons.TabStop = false;
@@ -312,6 +316,20 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtwx.Size = new System.Drawing.Size(260, 20);
             this.txtwx.TabIndex = 10;
             // 
+            // lblwxserver
+            // 
+            this.lblwxserver.AutoSize = true;
+            this.lblwxserver.Location = new System.Drawing.Point(8, 51);
+            this.lblwxserver.Name = "lblwxserver";
+            this.lblwxserver.Text = "METAR Server";
+            // 
+            // txtwxserver
+            // 
+            this.txtwxserver.Location = new System.Drawing.Point(100, 48);
+            this.txtwxserver.Name = "wxserver";
+            this.txtwxserver.Size = new System.Drawing.Size(260, 20);
+            this.txtwxserver.TabIndex = 11;
+            // 
             // lblAddonLabel
             // 
             this.lblAddonLabel.AutoSize = true;
@@ -338,14 +356,14 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtadd1.Location = new System.Drawing.Point(40, 36);
             this.txtadd1.Name = "add1";
             this.txtadd1.Size = new System.Drawing.Size(100, 20);
-            this.txtadd1.TabIndex = 11;
+            this.txtadd1.TabIndex = 12;
             // 
             // txtadd1path
             // 
             this.txtadd1path.Location = new System.Drawing.Point(150, 36);
             this.txtadd1path.Name = "add1path";
             this.txtadd1path.Size = new System.Drawing.Size(210, 20);
-            this.txtadd1path.TabIndex = 12;
+            this.txtadd1path.TabIndex = 13;
             // 
             // lbladd2
             // 
@@ -359,14 +377,14 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtadd2.Location = new System.Drawing.Point(40, 62);
             this.txtadd2.Name = "add2";
             this.txtadd2.Size = new System.Drawing.Size(100, 20);
-            this.txtadd2.TabIndex = 13;
+            this.txtadd2.TabIndex = 14;
             // 
             // txtadd2path
             // 
             this.txtadd2path.Location = new System.Drawing.Point(150, 62);
             this.txtadd2path.Name = "add2path";
             this.txtadd2path.Size = new System.Drawing.Size(210, 20);
-            this.txtadd2path.TabIndex = 14;
+            this.txtadd2path.TabIndex = 15;
             // 
             // lbladd3
             // 
@@ -380,14 +398,14 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtadd3.Location = new System.Drawing.Point(40, 88);
             this.txtadd3.Name = "add3";
             this.txtadd3.Size = new System.Drawing.Size(100, 20);
-            this.txtadd3.TabIndex = 15;
+            this.txtadd3.TabIndex = 16;
             // 
             // txtadd3path
             // 
             this.txtadd3path.Location = new System.Drawing.Point(150, 88);
             this.txtadd3path.Name = "add3path";
             this.txtadd3path.Size = new System.Drawing.Size(210, 20);
-            this.txtadd3path.TabIndex = 16;
+            this.txtadd3path.TabIndex = 17;
             // 
             // lbladd4
             // 
@@ -401,14 +419,14 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtadd4.Location = new System.Drawing.Point(40, 114);
             this.txtadd4.Name = "add4";
             this.txtadd4.Size = new System.Drawing.Size(100, 20);
-            this.txtadd4.TabIndex = 17;
+            this.txtadd4.TabIndex = 18;
             // 
             // txtadd4path
             // 
             this.txtadd4path.Location = new System.Drawing.Point(150, 114);
             this.txtadd4path.Name = "add4path";
             this.txtadd4path.Size = new System.Drawing.Size(210, 20);
-            this.txtadd4path.TabIndex = 18;
+            this.txtadd4path.TabIndex = 19;
             // 
             // lbladd5
             // 
@@ -422,14 +440,14 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtadd5.Location = new System.Drawing.Point(40, 140);
             this.txtadd5.Name = "add5";
             this.txtadd5.Size = new System.Drawing.Size(100, 20);
-            this.txtadd5.TabIndex = 19;
+            this.txtadd5.TabIndex = 20;
             // 
             // txtadd5path
             // 
             this.txtadd5path.Location = new System.Drawing.Point(150, 140);
             this.txtadd5path.Name = "add5path";
             this.txtadd5path.Size = new System.Drawing.Size(210, 20);
-            this.txtadd5path.TabIndex = 20;
+            this.txtadd5path.TabIndex = 21;
             // 
             // lbladd6
             // 
@@ -443,14 +461,14 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtadd6.Location = new System.Drawing.Point(40, 166);
             this.txtadd6.Name = "add6";
             this.txtadd6.Size = new System.Drawing.Size(100, 20);
-            this.txtadd6.TabIndex = 21;
+            this.txtadd6.TabIndex = 22;
             // 
             // txtadd6path
             // 
             this.txtadd6path.Location = new System.Drawing.Point(150, 166);
             this.txtadd6path.Name = "add6path";
             this.txtadd6path.Size = new System.Drawing.Size(210, 20);
-            this.txtadd6path.TabIndex = 22;
+            this.txtadd6path.TabIndex = 23;
             // 
             // lbladd7
             // 
@@ -464,14 +482,14 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtadd7.Location = new System.Drawing.Point(40, 192);
             this.txtadd7.Name = "add7";
             this.txtadd7.Size = new System.Drawing.Size(100, 20);
-            this.txtadd7.TabIndex = 23;
+            this.txtadd7.TabIndex = 24;
             // 
             // txtadd7path
             // 
             this.txtadd7path.Location = new System.Drawing.Point(150, 192);
             this.txtadd7path.Name = "add7path";
             this.txtadd7path.Size = new System.Drawing.Size(210, 20);
-            this.txtadd7path.TabIndex = 24;
+            this.txtadd7path.TabIndex = 25;
             // 
             // lbladd8
             // 
@@ -485,21 +503,21 @@ namespace FlightSimulatorFirstOfficer.Forms
             this.txtadd8.Location = new System.Drawing.Point(40, 218);
             this.txtadd8.Name = "add8";
             this.txtadd8.Size = new System.Drawing.Size(100, 20);
-            this.txtadd8.TabIndex = 25;
+            this.txtadd8.TabIndex = 26;
             // 
             // txtadd8path
             // 
             this.txtadd8path.Location = new System.Drawing.Point(150, 218);
             this.txtadd8path.Name = "add8path";
             this.txtadd8path.Size = new System.Drawing.Size(210, 20);
-            this.txtadd8path.TabIndex = 26;
+            this.txtadd8path.TabIndex = 27;
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(550, 332);
+            this.btnSave.Location = new System.Drawing.Point(550, 358);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(75, 23);
-            this.btnSave.TabIndex = 27;
+            this.btnSave.TabIndex = 28;
             this.btnSave.Text = "Save";
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
@@ -508,7 +526,7 @@ namespace FlightSimulatorFirstOfficer.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(637, 367);
+            this.ClientSize = new System.Drawing.Size(637, 393);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.grpbxSettings);
             this.Controls.Add(this.grpbxWeather);
@@ -554,6 +572,8 @@ namespace FlightSimulatorFirstOfficer.Forms
         private System.Windows.Forms.TextBox txtchklistdelay;
         private System.Windows.Forms.Label lblwx;
         private System.Windows.Forms.TextBox txtwx;
+        private System.Windows.Forms.Label lblwxserver;
+        private System.Windows.Forms.TextBox txtwxserver;
         private System.Windows.Forms.Label lblAddonLabel;
         private System.Windows.Forms.Label lblAddonPath;
         private System.Windows.Forms.Label lbladd1;

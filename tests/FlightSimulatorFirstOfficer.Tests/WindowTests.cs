@@ -83,6 +83,7 @@ namespace FlightSimulatorFirstOfficer.Tests
                 Assert.Contains("bankanglewarn=0", saved);
                 Assert.Contains("add3=Clock=/bin/true", saved);
                 Assert.Contains("wx=", saved);
+                Assert.Contains("wxserver=", saved);
                 Assert.Equal(35, VirtualCoPilot.gswarnSpd);
             }
         }
