@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using FlightSimulatorFirstOfficer.Classes;
 using Xunit;
@@ -7,31 +8,18 @@ namespace FlightSimulatorFirstOfficer.Tests
 {
     public class FlightTests
     {
-        /// <summary>
-        /// The main window connected to the simulator stand-in, from EGLL to EHAM, in the phase given.
-        /// </summary>
-        static Form1 Connected(string phase)
-        {
-            var form = Ui.MainWindow();
-            form.Type("EGLL", "EHAM");
-            form.Run("btnConnectToolStrip_Click");
-            form.Get<Timer>("fltsimtimer").Enabled = false;
-            form.Get<ToolStripTextBox>("txtFlightPhase").Text = phase;
-            return form;
-        }
-
         [Fact]
         public void ApproachMakesTheIlsCalls()
         {
             using (var sim = new Sim())
             {
-                var form = Connected("Approach");
+                var form = Ui.Connected("Approach");
                 VirtualCoPilot.callILS = 1;
                 VirtualCoPilot.locNeedleFlag = VirtualCoPilot.locCaptFlag = VirtualCoPilot.glideSlopAliveFlag = VirtualCoPilot.glideSlopCaptFlag = 0;
                 sim.Set(0x0366, (short)0);
                 sim.Set(0x0870, (short)120);
                 sim.Set(0x0C4C, (byte)1);
-                form.Run("fltsimtimer_Tick");
+                form.Tick();
 
                 Assert.Equal(1, VirtualCoPilot.locNeedleFlag);
                 Assert.Equal(1, VirtualCoPilot.locCaptFlag);
@@ -45,14 +33,14 @@ namespace FlightSimulatorFirstOfficer.Tests
         {
             using (var sim = new Sim())
             {
-                var form = Connected("Airborne");
+                var form = Ui.Connected("Airborne");
                 DispatchManager.dispatchmsgOpt = 1;
                 DispatchManager.upperICE = 0;
                 DispatchManager.UpperTURB = 0;
                 DispatchManager.dispatchcounter = 12001;
                 sim.Set(0x0366, (short)0);
                 sim.Set(0x0EFA, (short)1);
-                form.Run("fltsimtimer_Tick");
+                form.Tick();
 
                 Assert.Contains("icing reported", form.Get<TextBox>("txtDispatchMsg").Text);
             }
@@ -63,11 +51,10 @@ namespace FlightSimulatorFirstOfficer.Tests
         {
             using (var sim = new Sim())
             {
-                File.WriteAllText(Path.Combine(Sim.Dir, "user.cfg"), "copilotice=1\n");
-                var form = Connected("Before Start");
+                var form = Ui.Connected("Before Start", "copilotice=1\n");
                 sim.Set(0x0F00, (short)1);
-                form.Run("fltsimtimer_Tick");
-                form.Run("fltsimtimer_Tick");
+                form.Tick();
+                form.Tick();
 
                 foreach (int engine in new[] { 0x08B2, 0x094A, 0x09E2, 0x0A7A })
                 {
@@ -76,6 +63,188 @@ namespace FlightSimulatorFirstOfficer.Tests
                 Assert.Equal("ON", form.Get<TextBox>("txtEng4AntiIceStatus").Text);
                 VirtualCoPilot.copilothandlesIce = 0;
             }
+        }
+
+        [Fact]
+        public void LiveDataFollowsTheSimulator()
+        {
+            using (var sim = new Sim())
+            {
+                var form = Ui.Connected();
+                form.Get<TabControl>("tabControl1").SelectedIndex = 2;
+                sim.Set(0x6010, 51.5);
+                sim.Set(0x1334, 70000 * 256);
+                sim.Set(0x1330, 40000 * 256);
+                sim.Set(0x3BFC, 55000 * 256);
+                sim.Set(0x30C0, 65000.0);
+                sim.Set(0x3324, 5000);
+                sim.Set(0x02BC, 250 * 128);
+                sim.Set(0x02CC, 123.4);
+                sim.Set(0x2F78, -12.0);
+                sim.Set(0x0609, (short)1);
+                sim.Set(0x0AEC, (short)2);
+                sim.Set(0x2000, 85.2);
+                sim.Set(0x2008, 90.0);
+                sim.Set(0x08D4, 3277 * 2);
+                sim.Set(0x0918, 2500.0);
+                sim.Set(0x08B2, 1);
+                sim.Set(0x0D0C, (byte)2);
+                sim.Set(0x2E80, 1);
+                form.Tick();
+
+                Assert.Contains("10:20", form.Get<ToolStripTextBox>("txtFlightSimTime").Text);
+                Assert.Equal("51.5", form.Get<Label>("lblLatitude").Text);
+                Assert.Equal("10009", form.Get<Label>("txtAcftFuelWt").Text);
+                Assert.Equal("65009", form.Get<Label>("txtAcftCurrentWeight").Text);
+                Assert.Equal("4991", form.Get<Label>("txtAvailAcftWt").Text);
+                Assert.Equal("5000", form.Get<Label>("txtAcftAlt").Text);
+                Assert.Equal("250", form.Get<Label>("txtAcftIAS").Text);
+                Assert.Equal("123", form.Get<Label>("txtAcftHeading").Text);
+                Assert.Equal("-12", form.Get<Label>("txtBankAngle").Text);
+                Assert.Equal("85", form.Get<TextBox>("txtEng1N1").Text);
+                Assert.Equal("90", form.Get<TextBox>("txtEng1N2orRPM").Text);
+                Assert.Equal("2.0", form.Get<TextBox>("txtEng1Vib").Text);
+                Assert.Equal("2500", form.Get<TextBox>("txtEng1FFPH").Text);
+                Assert.Equal("ON", form.Get<TextBox>("txtEng1AntiIceStatus").Text);
+                Assert.Equal(System.Drawing.Color.GreenYellow, form.Get<TextBox>("txtEng1AntiIceStatus").BackColor);
+                Assert.Equal(System.Drawing.Color.Red, form.Get<TextBox>("txtEng2AntiIceStatus").BackColor);
+                Assert.True(form.Get<GroupBox>("grpboxEng2").Visible);
+                Assert.False(form.Get<GroupBox>("grpboxEng3").Visible);
+                Assert.True(form.Get<CheckBox>("chkBeacon").Checked);
+                Assert.False(form.Get<CheckBox>("chkNavigation").Checked);
+                Assert.True(form.Get<CheckBox>("chkMstAvionics").Checked);
+            }
+        }
+
+        [Fact]
+        public void CockpitControlsAreWrittenToTheSimulator()
+        {
+            using (var sim = new Sim())
+            {
+                var form = Ui.Connected();
+                form.Get<CheckBox>("chkBeacon").Checked = true;
+                form.Get<CheckBox>("chkMstAvionics").Checked = true;
+                form.Get<CheckBox>("chkSeatBelts").Checked = true;
+                form.Get<CheckBox>("chkAPCmd").Checked = true;
+                form.Get<CheckBox>("chkHdingHld").Checked = true;
+                form.Get<CheckBox>("chkHdingHld").Checked = false;
+                form.Get<NumericUpDown>("upDnIAS").Value = 250;
+                form.Get<NumericUpDown>("upDnHding").Value = 90;
+                form.Get<NumericUpDown>("upDnAltHld").Value = 10000;
+                form.Get<NumericUpDown>("upDnVspd").Value = -1500;
+                form.Get<NumericUpDown>("nudAcftCrse").Value = 270;
+                form.Tick();
+
+                Assert.Equal(2, sim.Get(0x0D0C, 1)[0]);
+                Assert.Equal(1, sim.Int(0x2E80));
+                Assert.Equal(1, sim.Get(0x341D, 1)[0]);
+                Assert.Equal(1, sim.Int(0x07BC));
+                Assert.Equal(0, sim.Int(0x07C8));
+                Assert.Equal(System.Drawing.Color.Green, form.Get<CheckBox>("chkAPCmd").BackColor);
+                Assert.Equal(System.Drawing.Color.Red, form.Get<CheckBox>("chkHdingHld").BackColor);
+                Assert.Equal(250, sim.Int(0x07E2));
+                Assert.Equal(16384, sim.Int(0x07CC));
+                Assert.Equal(3048 * 65536, sim.Int(0x07D4));
+                Assert.Equal(-1500, sim.Int(0x07F2));
+                Assert.Equal(270, sim.Int(0x0C4E));
+                Assert.True(form.Get<CheckBox>("chkBeacon").Checked);
+            }
+        }
+
+        [Fact]
+        public void AFlightGoesThroughEveryPhase()
+        {
+            using (var sim = new Sim())
+            {
+                var form = Ui.Connected("Before Start", "dispatchmsg=1\nwx=\nwxserver=ftp://127.0.0.1:2121\n");
+                var phase = form.Get<ToolStripTextBox>("txtFlightPhase");
+                sim.Set(0x0AEC, (short)1);
+                sim.Set(0x2000, 25.0);
+                form.Tick();
+                Assert.Equal("After Start", phase.Text);
+
+                sim.Set(0x02BC, 50 * 128);
+                form.Tick();
+                Assert.Equal("TakeOff Roll", phase.Text);
+
+                form.Get<NumericUpDown>("nudV1").Value = 120;
+                sim.Set(0x02BC, 85 * 128);
+                form.Tick();
+                Assert.Equal("80 Knots", sim.Text(0x3380));
+
+                sim.Set(0x02BC, 140 * 128);
+                form.Tick();
+                Assert.Equal(0, form.Get<NumericUpDown>("nudV2").Value);
+
+                sim.Set(0x0366, (short)0);
+                form.Tick();
+                Assert.Equal("Airborne", phase.Text);
+                Assert.Contains("10:20", form.Get<Label>("txtTakeOffTime").Text);
+                Assert.Equal("140", form.Get<Label>("txtTOSpd").Text);
+
+                // Five miles from Schiphol; the distance to go is worked out beside the ticks.
+                sim.Set(0x6010, 52.39);
+                sim.Set(0x6018, 4.76);
+                Until(() => form.Get<Label>("lblDistanceToGo").Text == "5", form);
+                form.Tick();
+                Assert.Equal("Approach", phase.Text);
+
+                sim.Set(0x0366, (short)1);
+                sim.Set(0x02C8, -256);
+                form.Tick();
+                Assert.Equal("Landing Roll", phase.Text);
+                Assert.Contains("10:20", form.Get<Label>("txtLndgTime").Text);
+
+                sim.Set(0x02BC, 30 * 128);
+                form.Tick();
+                Assert.Equal("Taxi-In", phase.Text);
+            }
+        }
+
+        [Fact]
+        public void ChecklistRunsInItsPhaseAndHoldsWhenPaused()
+        {
+            using (var sim = new Sim())
+            using (var dialogs = new Dialogs())
+            {
+                File.WriteAllText(Path.Combine(Sim.Dir, "Aircraft", "CL.cfg"), "mainbatt=1\nchklistdelay=10\n");
+                var form = Ui.MainWindow();
+                dialogs.Choose(form.Get<OpenFileDialog>("openFileDialog1"), Path.Combine(Sim.Dir, "Aircraft", "CL.cfg"));
+                form.Run("btnSelectAcft_Click");
+                form.Type("EGLL", "EHAM");
+                form.Run("btnConnectToolStrip_Click");
+                form.Get<Timer>("fltsimtimer").Enabled = false;
+
+                form.Run("btnAfterStartChkLst_Click");
+                Assert.StartsWith("Invalid CheckList request.", dialogs.Texts.Single());
+
+                form.Run("btnBeforeStartChkLst_Click");
+                Until(() => sim.Text(0x3380) == "Battery...........ON", form);
+                form.Run("btnPauseChkList_Click");
+                form.Tick();
+                Assert.Equal(System.Drawing.Color.Yellow, form.Get<Button>("btnPauseChkList").BackColor);
+                sim.Set(0x281C, 1);
+                Until(() => FlightSimValues.masterbattery.Value == 1, form);
+                System.Threading.Thread.Sleep(1200);
+                Assert.Equal(1, CheckList.CheckListActiveFlag);
+
+                // The parking brake set lets the rest of the items through.
+                sim.Set(0x0BC8, (short)32767);
+                form.Run("btnPauseChkList_Click");
+                Until(() => CheckList.CheckListActiveFlag == 0, form);
+                Assert.Equal("Checklist Complete", sim.Text(0x3380));
+            }
+        }
+
+        static void Until(System.Func<bool> done, Form1 form)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
+            {
+                form.Tick();
+                System.Threading.Thread.Sleep(100);
+                Application.DoEvents();
+            }
+            Assert.True(done());
         }
     }
 }

@@ -37,6 +37,23 @@ namespace FlightSimulatorFirstOfficer.Tests
             return form;
         }
 
+        /// <summary>
+        /// The main window started with the user.cfg given, if any, connected to the simulator
+        /// stand-in from EGLL to EHAM and in the phase given; the test runs its ticks.
+        /// </summary>
+        public static Form1 Connected(string phase = "Before Start", string userCfg = null)
+        {
+            if (userCfg != null) File.WriteAllText(Path.Combine(Sim.Dir, "user.cfg"), userCfg);
+            var form = MainWindow();
+            form.Type("EGLL", "EHAM");
+            form.Run("btnConnectToolStrip_Click");
+            form.Get<Timer>("fltsimtimer").Enabled = false;
+            form.Get<ToolStripTextBox>("txtFlightPhase").Text = phase;
+            return form;
+        }
+
+        public static void Tick(this Form1 form) => form.Run("fltsimtimer_Tick");
+
         public static void Type(this Form1 form, string from, string to)
         {
             form.Get<TextBox>("txtFromICAO").Text = from;
@@ -71,7 +88,7 @@ namespace FlightSimulatorFirstOfficer.Tests
                 {
                     Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
                     var buttons = (Button[])box.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                    (buttons.FirstOrDefault(b => b != null && b.DialogResult == answer) ?? buttons.First(b => b != null)).PerformClick();
+                    (buttons.FirstOrDefault(b => b != null && b.Text.Replace("&", "") == answer.ToString()) ?? buttons.First(b => b != null)).PerformClick();
                 }
                 if (fileDialog != null && fileDialog.Get<Form>("form").Visible)
                 {
@@ -98,6 +115,12 @@ namespace FlightSimulatorFirstOfficer.Tests
 
         public Sim()
         {
+            // The program's static state as a fresh start has it.
+            foreach (FieldInfo flag in typeof(Form1).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                flag.SetValue(null, flag.FieldType == typeof(int) ? (object)0 : flag.FieldType == typeof(bool) ? (object)false : null);
+            }
+            FlightSimulatorFirstOfficer.Classes.DispatchManager.dispatchcounter = 0;
             Environment.SetEnvironmentVariable("FSUIPC_SIM", Path);
             // Values a former test left set are written once, then every offset reads zero.
             File.WriteAllBytes(Path, new byte[0x10000]);
@@ -134,6 +157,9 @@ namespace FlightSimulatorFirstOfficer.Tests
 
         public void Dispose()
         {
+            // A checklist a failed test left waiting on the simulator ends with it.
+            FlightSimulatorFirstOfficer.Classes.CheckList.chkListThread?.Abort();
+            FlightSimulatorFirstOfficer.Classes.CheckList.pausechklstFlag = 0;
             FSUIPCConnection.Close();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {

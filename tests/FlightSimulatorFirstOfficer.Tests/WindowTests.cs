@@ -87,5 +87,44 @@ namespace FlightSimulatorFirstOfficer.Tests
                 Assert.Equal(35, VirtualCoPilot.gswarnSpd);
             }
         }
+
+        [Fact]
+        public void McpNeedsTheConnectionThenShowsAndSetsTheAutopilot()
+        {
+            using (var sim = new Sim())
+            using (var dialogs = new Dialogs())
+            {
+                var form = Ui.MainWindow();
+                form.Run("mCPToolStripMenuItem_Click");
+                Assert.Equal(new[] { "Please connect to Flight Simulator." }, dialogs.Texts);
+                Assert.Empty(Application.OpenForms.OfType<MCP>());
+
+                form.Dispose();
+                form = Ui.Connected();
+                sim.Set(0x02BC, 250 * 128);
+                sim.Set(0x02CC, 90.0);
+                sim.Set(0x3324, 12000);
+                sim.Set(0x02C8, 256);
+                form.Tick();
+                form.Run("mCPToolStripMenuItem_Click");
+                var mcp = Ui.Open<MCP>();
+                mcp.Run("timerMCP_Tick");
+                Assert.Equal("250", mcp.Get<TextBox>("txtIASpd").Text);
+                Assert.Equal("90", mcp.Get<TextBox>("txtHding").Text);
+                Assert.Equal("12000", mcp.Get<TextBox>("txtAcftAlt").Text);
+                Assert.Equal("197", mcp.Get<TextBox>("txtVSpd").Text);
+
+                mcp.Get<NumericUpDown>("upDnIAS").Value = 280;
+                mcp.Get<NumericUpDown>("upDnHding").Value = 180;
+                mcp.Get<CheckBox>("chkAPCmd").Checked = true;
+                mcp.Get<CheckBox>("chkOverLay").Checked = true;
+                form.Tick();
+                Assert.Equal(280, sim.Int(0x07E2));
+                Assert.Equal(32768, sim.Int(0x07CC));
+                Assert.Equal(1, sim.Int(0x07BC));
+                Assert.Equal(System.Drawing.Color.Green, mcp.Get<CheckBox>("chkAPCmd").BackColor);
+                Assert.True(mcp.TopMost);
+            }
+        }
     }
 }
