@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using System.Threading.Tasks;
+using System.Diagnostics;
 using FlightSimulatorFirstOfficer.Classes;
 using Xunit;
 
@@ -89,27 +89,30 @@ namespace FlightSimulatorFirstOfficer.Tests
         [Fact]
         public void BankAngleWarnsOnlyBeyondTheLimitOnEitherSide()
         {
-            // The warning sound is a pipe here: playing it opens the pipe and lets its writer through.
+            // The warning sound is a pipe here: playing it opens the pipe and lets its writer, a
+            // shell, finish.
             string sounds = Path.Combine(Sim.Dir, "Sounds", "System"), warning = Path.Combine(sounds, "bankAngleWarn.wav");
             Directory.CreateDirectory(sounds);
             File.Delete(warning);
-            System.Diagnostics.Process.Start("mkfifo", warning).WaitForExit();
-            Func<Task> writer = () => Task.Run(() => { using (var pipe = new FileStream(warning, FileMode.Open, FileAccess.Write)) pipe.WriteByte(0); });
+            Process.Start("mkfifo", warning).WaitForExit();
+            Func<Process> writer = () => Process.Start("sh", "-c 'printf x > \"" + warning + "\"'");
+            Process played = null;
             try
             {
                 AircraftSystems.bankangleWarn = 30;
-                var played = writer();
+                played = writer();
                 AircraftSystems.bankAngleWarn("30");
                 AircraftSystems.bankAngleWarn("-30");
-                Assert.False(played.Wait(300));
+                Assert.False(played.WaitForExit(300));
                 AircraftSystems.bankAngleWarn("-31");
-                Assert.True(played.Wait(2000));
+                Assert.True(played.WaitForExit(2000));
                 played = writer();
                 AircraftSystems.bankAngleWarn("31");
-                Assert.True(played.Wait(2000));
+                Assert.True(played.WaitForExit(2000));
             }
             finally
             {
+                if (!played.HasExited) played.Kill();
                 File.Delete(warning);
             }
         }
