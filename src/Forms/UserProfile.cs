@@ -58,13 +58,12 @@ namespace FlightSimulatorFirstOfficer.Forms
             FormsManager.CheckTextBoxesforInt(grpbxSettings);
             using (var sw = new StreamWriter(userCfgPath()))
             {
-                foreach (Control box in grpbxSettings.Controls)
+                foreach (GroupBox group in new[] { grpbxSettings, grpbxWeather })
                 {
-                    if (box is TextBox) sw.WriteLine(box.Name + "=" + box.Text);
-                }
-                foreach (Control box in grpbxWeather.Controls)
-                {
-                    if (box is TextBox) sw.WriteLine(box.Name + "=" + box.Text);
+                    foreach (Control box in group.Controls)
+                    {
+                        if (box is TextBox) sw.WriteLine(box.Name + "=" + box.Text);
+                    }
                 }
                 for (int i = 1; i <= 8; i++)
                 {
