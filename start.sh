@@ -8,6 +8,6 @@ dotnet build src/FlightSimulatorFirstOfficer.csproj -nologo -v q
 out=src/bin/Debug/net48
 sim=${FSUIPC_SIM:-$out/fsuipc.sim}
 [ -f "$sim" ] || python3 stubs/sim.py init "$sim"
-bash stubs/metar.sh
+bash stubs/metar.sh >/dev/null
 sed -i 's|^wxserver=$|wxserver=ftp://127.0.0.1:2121|' "$out/user.cfg"
 MONO_IOMAP=all exec mono "$out/FlightSimulatorFirstOfficer.exe"

@@ -618,7 +618,7 @@ namespace FlightSimulatorFirstOfficer
             #region Check List Afterstart Check List Autoscan
             // An automatic checklist starts only when no checklist is running and the sim is not
             // paused. Disabling the button stops a manual start at the same time.
-            if (Classes.CheckList.autoStartChkList == 1 && Classes.CheckList.afterstartchklistFlag == 0 && Classes.CheckList.CheckListActiveFlag == 0 && Classes.FlightSimValues.pause.Value != 1)
+            if (Classes.CheckList.autoStartChkList == 1 && Classes.CheckList.afterstartchklistFlag == 0 && Classes.CheckList.CheckListActiveFlag == 0 && Classes.FlightSimValues.pauseind.Value != 1)
             {
                 
                     btnAfterStartChkLst.Enabled = false;
@@ -680,7 +680,7 @@ namespace FlightSimulatorFirstOfficer
 
             // The before-takeoff checklist starts automatically once the runway distance drops
             // below 0.15, in the units AcftToRwyDist uses.
-            if (Classes.CheckList.autoStartChkList == 1 && Classes.CheckList.beforetakeoffchklistFlag == 0 && Classes.MathManager.rwydistance < 0.15 && Classes.CheckList.CheckListActiveFlag == 0 && Classes.FlightSimValues.pause.Value != 1)
+            if (Classes.CheckList.autoStartChkList == 1 && Classes.CheckList.beforetakeoffchklistFlag == 0 && Classes.MathManager.rwydistance < 0.15 && Classes.CheckList.CheckListActiveFlag == 0 && Classes.FlightSimValues.pauseind.Value != 1)
             {
                 
 

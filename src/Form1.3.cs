@@ -135,7 +135,7 @@ namespace FlightSimulatorFirstOfficer
 
             // The auto-start window is radio altitude 3000 to 3500, outside approach, with no
             // checklist running, auto-start on, not yet done, and the sim not paused.
-            if (Convert.ToInt32(txtRadioAlt.Text) >= 3000 && Convert.ToInt32(txtRadioAlt.Text) <= 3500 && txtFlightPhase.Text != "Approach" && CheckList.CheckListActiveFlag == 0 && CheckList.autoStartChkList == 1 && CheckList.aftertakeoffchklistFlag == 0 && FlightSimValues.pause.Value != 1)
+            if (Convert.ToInt32(txtRadioAlt.Text) >= 3000 && Convert.ToInt32(txtRadioAlt.Text) <= 3500 && txtFlightPhase.Text != "Approach" && CheckList.CheckListActiveFlag == 0 && CheckList.autoStartChkList == 1 && CheckList.aftertakeoffchklistFlag == 0 && FlightSimValues.pauseind.Value != 1)
             {
                 btnTakeOffChkLst.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.AfterTakeOffCheckList);
@@ -188,13 +188,10 @@ namespace FlightSimulatorFirstOfficer
                 VirtualCoPilot.SetAcftAutoBrakes();
             }
 
-            if (VirtualCoPilot.resetap == 1)
-            {
-                VirtualCoPilot.BeforeLandingActions(txtRadioAlt.Text, txtAcftHeading.Text);
-            }
+            VirtualCoPilot.BeforeLandingActions(txtRadioAlt.Text, txtAcftHeading.Text);
 
             // checklists
-            if (Convert.ToInt32(lblDistanceToGo.Text) < 8 && CheckList.CheckListActiveFlag == 0 && CheckList.autoStartChkList == 1 && CheckList.inrangechklistFlag == 0 && FlightSimValues.pause.Value != 1)
+            if (Convert.ToInt32(lblDistanceToGo.Text) < 8 && CheckList.CheckListActiveFlag == 0 && CheckList.autoStartChkList == 1 && CheckList.inrangechklistFlag == 0 && FlightSimValues.pauseind.Value != 1)
             {
                 btnInRangeCheckList.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.inRangeCheckList);
@@ -263,7 +260,7 @@ namespace FlightSimulatorFirstOfficer
             }
 
             // parking mgt or checklists
-            if (CheckList.autoStartChkList == 1 && CheckList.CheckListActiveFlag == 0 && CheckList.afterlandingchklistFlag == 0 && FlightSimValues.pause.Value != 1)
+            if (CheckList.autoStartChkList == 1 && CheckList.CheckListActiveFlag == 0 && CheckList.afterlandingchklistFlag == 0 && FlightSimValues.pauseind.Value != 1)
             {
                 btnAfterLandingChkList.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.afterLandingCheckList);
@@ -550,7 +547,7 @@ namespace FlightSimulatorFirstOfficer
         {
             // Each manual checklist needs the matching flight phase, no checklist already running,
             // and the sim not paused. Otherwise the user is warned and nothing starts.
-            if (txtFlightPhase.Text == "Before Start" && CheckList.CheckListActiveFlag == 0 && FlightSimValues.pause.Value != 1)
+            if (txtFlightPhase.Text == "Before Start" && CheckList.CheckListActiveFlag == 0 && FlightSimValues.pauseind.Value != 1)
             {
                 btnBeforeStartChkLst.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.beforeStartCheckList);
@@ -567,7 +564,7 @@ namespace FlightSimulatorFirstOfficer
         /// </summary>
         private void startAfterStartChecklist()
         {
-            if (txtFlightPhase.Text == "After Start" && CheckList.CheckListActiveFlag == 0 && FlightSimValues.pause.Value != 1)
+            if (txtFlightPhase.Text == "After Start" && CheckList.CheckListActiveFlag == 0 && FlightSimValues.pauseind.Value != 1)
             {
                 btnAfterStartChkLst.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.AfterStartCheckList);
@@ -585,7 +582,7 @@ namespace FlightSimulatorFirstOfficer
         private void startBeforeTakeOffChecklist()
         {
             // This checks for the "After Start" phase, the same as the after-start checklist.
-            if (txtFlightPhase.Text == "After Start" && CheckList.CheckListActiveFlag == 0 && FlightSimValues.pause.Value != 1)
+            if (txtFlightPhase.Text == "After Start" && CheckList.CheckListActiveFlag == 0 && FlightSimValues.pauseind.Value != 1)
             {
                 btnBeforeTakeOffChkLst.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.BeforeTakeOffCheckList);
@@ -603,7 +600,7 @@ namespace FlightSimulatorFirstOfficer
         private void startAfterTakeOffChecklist()
         {
             // A manual after-takeoff checklist also needs at least 1000 of radio altitude.
-            if (Convert.ToInt32(txtRadioAlt.Text) >= 1000 && txtFlightPhase.Text == "Airborne" && CheckList.CheckListActiveFlag == 0 && FlightSimValues.pause.Value != 1)
+            if (Convert.ToInt32(txtRadioAlt.Text) >= 1000 && txtFlightPhase.Text == "Airborne" && CheckList.CheckListActiveFlag == 0 && FlightSimValues.pauseind.Value != 1)
             {
                 btnTakeOffChkLst.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.AfterTakeOffCheckList);
@@ -620,7 +617,7 @@ namespace FlightSimulatorFirstOfficer
         /// </summary>
         private void startInRangeChecklist()
         {
-            if (CheckList.CheckListActiveFlag == 0 && txtFlightPhase.Text == "Approach" && FlightSimValues.pause.Value != 1)
+            if (CheckList.CheckListActiveFlag == 0 && txtFlightPhase.Text == "Approach" && FlightSimValues.pauseind.Value != 1)
             {
                 btnInRangeCheckList.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.inRangeCheckList);
@@ -637,7 +634,7 @@ namespace FlightSimulatorFirstOfficer
         /// </summary>
         private void startAfterLandingChecklist()
         {
-            if (CheckList.CheckListActiveFlag == 0 && txtFlightPhase.Text == "Taxi-In" && FlightSimValues.pause.Value != 1)
+            if (CheckList.CheckListActiveFlag == 0 && txtFlightPhase.Text == "Taxi-In" && FlightSimValues.pauseind.Value != 1)
             {
                 btnAfterLandingChkList.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.afterLandingCheckList);
@@ -654,7 +651,7 @@ namespace FlightSimulatorFirstOfficer
         /// </summary>
         private void startShutdownChecklist()
         {
-            if (CheckList.CheckListActiveFlag == 0 && txtFlightPhase.Text == "Taxi-In" && FlightSimValues.pause.Value != 1)
+            if (CheckList.CheckListActiveFlag == 0 && txtFlightPhase.Text == "Taxi-In" && FlightSimValues.pauseind.Value != 1)
             {
                 btnShutDownChkList.Enabled = false;
                 CheckList.chkListThread = new Thread(CheckList.shutdownChecklist);

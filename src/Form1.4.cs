@@ -270,11 +270,11 @@ namespace FlightSimulatorFirstOfficer
         /// tool strip buttons
         private void btnConnectToolStrip_Click(object sender, EventArgs e)
         {
-            // These tests are separate ifs, not else-ifs, so after a close the link is reopened at
-            // once whenever a trip distance is set.
+            // Clicking "Connected" only closes the link; the tests below open it.
             if (btnConnectToolStrip.Text == "Connected")
             {
                 closeFSUIPC();
+                return;
             }
             // A trip distance other than "0" means both airports resolved, so that alone allows a
             // connection.

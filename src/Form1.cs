@@ -3267,6 +3267,7 @@ public partial class Form1 : Form
         // 
         txtFlightSimTime.BackColor = SystemColors.Menu;
         txtFlightSimTime.Name = "txtFlightSimTime";
+        txtFlightSimTime.TextBox.MinimumSize = new Size(80, 0);
         txtFlightSimTime.ReadOnly = true;
         txtFlightSimTime.Size = new Size(80, 25);
         txtFlightSimTime.TextBoxTextAlign = HorizontalAlignment.Center;

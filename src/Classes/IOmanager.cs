@@ -658,7 +658,14 @@ namespace FlightSimulatorFirstOfficer.Classes
             string filepath = GetMainDirectory();
             if (File.Exists(filepath + file))
             {
-                Process.Start(filepath + file);
+                try
+                {
+                    Process.Start(filepath + file);
+                }
+                catch (Exception ee)
+                {
+                    LogDebugEvents(ee.ToString());
+                }
             }
         }
 

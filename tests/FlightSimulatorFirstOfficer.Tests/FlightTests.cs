@@ -218,6 +218,17 @@ namespace FlightSimulatorFirstOfficer.Tests
                 form.Run("btnAfterStartChkLst_Click");
                 Assert.StartsWith("Invalid CheckList request.", dialogs.Texts.Single());
 
+                // The program pauses the simulator at the distance set; a checklist waits for the
+                // simulator to report it unpaused.
+                form.Get<NumericUpDown>("udnPauseSim").Value = 500;
+                form.Tick();
+                sim.Set(0x0264, 1);
+                form.Tick();
+                Assert.Equal(1, sim.Get(0x0262, 1)[0]);
+                form.Run("btnBeforeStartChkLst_Click");
+                Assert.Equal(2, dialogs.Texts.Count);
+                sim.Set(0x0264, 0);
+                form.Tick();
                 form.Run("btnBeforeStartChkLst_Click");
                 Until(() => sim.Text(0x3380) == "Battery...........ON", form);
                 form.Run("btnPauseChkList_Click");
@@ -236,7 +247,7 @@ namespace FlightSimulatorFirstOfficer.Tests
             }
         }
 
-        static void Until(System.Func<bool> done, Form1 form)
+        internal static void Until(System.Func<bool> done, Form1 form)
         {
             for (int i = 0; i < 100 && !done(); i++)
             {

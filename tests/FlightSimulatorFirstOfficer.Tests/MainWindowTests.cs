@@ -93,6 +93,14 @@ namespace FlightSimulatorFirstOfficer.Tests
                 Assert.True(form.Get<Button>("btnBeforeStartChkLst").Enabled);
                 Assert.True(form.Get<Timer>("fltsimtimer").Enabled);
 
+                form.Run("btnConnectToolStrip_Click");
+                Assert.Equal("Connect", connect.Text);
+                Assert.False(form.Get<Button>("btnBeforeStartChkLst").Enabled);
+                Assert.False(form.Get<Timer>("fltsimtimer").Enabled);
+                Assert.Equal("Goodbye, Captain", sim.Text(0x3380));
+                form.Run("btnConnectToolStrip_Click");
+                Assert.Equal("Connected", connect.Text);
+
                 File.Delete(sim.Path);
                 form.Run("fltsimtimer_Tick");
 

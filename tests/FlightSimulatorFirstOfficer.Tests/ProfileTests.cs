@@ -56,9 +56,9 @@ namespace FlightSimulatorFirstOfficer.Tests
                 Assert.True(editor.Get<CheckBox>("chkMainPowerOpt").Checked);
                 Assert.True(editor.Get<CheckBox>("chkFlaps10").Checked);
 
-                // Opening the written checklist needs a program for text files, which Mono here
-                // does not start; the checklist is written first.
-                Assert.ThrowsAny<System.Exception>(() => editor.Run("btnGenCheckList_Click"));
+                // Mono here opens no text file: the log tells why, and the program goes on.
+                editor.Run("btnGenCheckList_Click");
+                Assert.Contains("Access denied", File.ReadAllText(Path.Combine(Sim.Dir, "Debug.txt")));
                 Assert.StartsWith("A320  Normal Checklist", File.ReadAllText(Path.Combine(Sim.Dir, "Aircraft", "Checklist", "A320.txt")));
 
                 editor.Run("btnDeleteAcftProfile_Click");
@@ -73,7 +73,7 @@ namespace FlightSimulatorFirstOfficer.Tests
         [Fact]
         public void ProfileSavedByTheEditorTurnsOnTheDisconnectsBeforeLanding()
         {
-            using (new Sim())
+            using (var sim = new Sim())
             using (var dialogs = new Dialogs())
             {
                 var form = Ui.MainWindow();
@@ -82,12 +82,32 @@ namespace FlightSimulatorFirstOfficer.Tests
                 editor.Get<TextBox>("txtAcftProfileName").Text = "B738";
                 editor.Get<CheckBox>("chkDiconnectAP").Checked = true;
                 editor.Get<CheckBox>("chkDisconnectAT").Checked = true;
+                editor.Get<CheckBox>("chkResetAPCp").Checked = true;
                 editor.Run("btnSaveAircraftData_Click");
                 dialogs.Choose(form.Get<OpenFileDialog>("openFileDialog1"), Aircraft("B738.cfg"));
                 form.Run("btnSelectAcft_Click");
 
                 Assert.Equal(1, VirtualCoPilot.disconap);
                 Assert.Equal(1, VirtualCoPilot.disconat);
+
+                // On approach with altitude hold off, the autopilot is set for a missed approach
+                // high up, then disconnected below 500 ft and the autothrottle below 100 ft.
+                form.Type("EGLL", "EHAM");
+                form.Run("btnConnectToolStrip_Click");
+                form.Get<Timer>("fltsimtimer").Enabled = false;
+                form.Get<ToolStripTextBox>("txtFlightPhase").Text = "Approach";
+                sim.Set(0x07BC, 1);
+                sim.Set(0x0810, 1);
+                sim.Set(0x0366, (short)0);
+                sim.Set(0x6020, 1000.0);
+                // The radio altitude as the worker works it out from the 1000 m above the ground.
+                form.Get<Label>("txtRadioAlt").Text = "3281";
+                FlightTests.Until(() => VirtualCoPilot.resetap == 0, form);
+                sim.Set(0x6020, 137.0);
+                FlightTests.Until(() => sim.Int(0x07BC) == 0, form);
+                Assert.Equal(1, sim.Int(0x0810));
+                sim.Set(0x6020, 27.0);
+                FlightTests.Until(() => sim.Int(0x0810) == 0, form);
             }
         }
     }
