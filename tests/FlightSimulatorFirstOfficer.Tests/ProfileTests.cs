@@ -76,7 +76,7 @@ namespace FlightSimulatorFirstOfficer.Tests
             using (var sim = new Sim())
             using (var dialogs = new Dialogs())
             {
-                var form = Ui.MainWindow();
+                var form = Ui.Connected("Approach");
                 form.Run("aircraftProfileToolStripMenuItem_Click");
                 var editor = Ui.Open<AircraftProfile>();
                 editor.Get<TextBox>("txtAcftProfileName").Text = "B738";
@@ -92,10 +92,6 @@ namespace FlightSimulatorFirstOfficer.Tests
 
                 // On approach with altitude hold off, the autopilot is set for a missed approach
                 // high up, then disconnected below 500 ft and the autothrottle below 100 ft.
-                form.Type("EGLL", "EHAM");
-                form.Run("btnConnectToolStrip_Click");
-                form.Get<Timer>("fltsimtimer").Enabled = false;
-                form.Get<ToolStripTextBox>("txtFlightPhase").Text = "Approach";
                 sim.Set(0x07BC, 1);
                 sim.Set(0x0810, 1);
                 sim.Set(0x0366, (short)0);
