@@ -151,10 +151,10 @@ namespace FlightSimulatorFirstOfficer
 
                 #region Get Values
 
-                lblLatitude.Text = Classes.FlightSimValues.latitude.Value.ToString();
-                Classes.MathManager.pointOfOrginLat = Classes.FlightSimValues.latitude.Value.ToString();
-                lblLongitude.Text = Classes.FlightSimValues.longitude.Value.ToString();
-                Classes.MathManager.pointOfOrginLong = Classes.FlightSimValues.longitude.Value.ToString();
+                lblLatitude.Text = Classes.FlightSimValues.latitude.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                Classes.MathManager.pointOfOrginLat = Classes.FlightSimValues.latitude.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                lblLongitude.Text = Classes.FlightSimValues.longitude.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                Classes.MathManager.pointOfOrginLong = Classes.FlightSimValues.longitude.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                 // These weights are divided by 256, so the raw values carry eight fractional bits;
                 // 25600 becomes 100. The current weight on the next line is used unscaled.
@@ -586,7 +586,6 @@ namespace FlightSimulatorFirstOfficer
                 Classes.IOmanager.SoundPlayerFunction("CoPilot\\fo0167.wav");
                 txtFlightPhase.Text = txtFlightPhase.Text = "After Start";
             }
-            // The four-engine check does not look at eng4StartFlag, only at engine 4's vibration.
             if (Classes.FlightSimValues.engNumber.Value == 3 && eng1StartFlag == 1 && eng2StartFlag == 1
                 && eng3StartFlag == 1 && Classes.FlightSimValues.Eng1Vibration.Value == Classes.FlightSimValues.Eng2Vibration.Value
                 && Classes.FlightSimValues.Eng1Vibration.Value == Classes.FlightSimValues.Eng3Vibration.Value)
@@ -595,7 +594,7 @@ namespace FlightSimulatorFirstOfficer
                 txtFlightPhase.Text = txtFlightPhase.Text = "After Start";
             }
             if (Classes.FlightSimValues.engNumber.Value == 4 && eng1StartFlag == 1 && eng2StartFlag == 1
-                && eng3StartFlag == 1 && Classes.FlightSimValues.Eng1Vibration.Value == Classes.FlightSimValues.Eng2Vibration.Value
+                && eng3StartFlag == 1 && eng4StartFlag == 1 && Classes.FlightSimValues.Eng1Vibration.Value == Classes.FlightSimValues.Eng2Vibration.Value
                 && Classes.FlightSimValues.Eng1Vibration.Value == Classes.FlightSimValues.Eng3Vibration.Value && Classes.FlightSimValues.Eng1Vibration.Value == Classes.FlightSimValues.Eng4Vibration.Value)
             {
                 Classes.IOmanager.SoundPlayerFunction("CoPilot\\fo0167.wav");

@@ -115,7 +115,7 @@ namespace FlightSimulatorFirstOfficer
 
             // Call out of flaps status
             // even if the flaps are above the last(0) notch
-            if (nudFlaps2.Value != 0 || nudFlaps1.Value != 0 || nudFlaps0.Value != 0 && FlightSimValues.landingGear.Value == 0)
+            if ((nudFlaps2.Value != 0 || nudFlaps1.Value != 0 || nudFlaps0.Value != 0) && FlightSimValues.landingGear.Value == 0)
             {
                 flapsMgt();
             }
@@ -495,8 +495,9 @@ namespace FlightSimulatorFirstOfficer
                     txtFromICAO.Text,
                     cbFromICAORwys.Text.Trim());
             }
-            catch (Exception)
+            catch (Exception rwyException)
             {
+                IOmanager.LogDebugEvents(rwyException.ToString());
             }
         }
 
@@ -798,10 +799,14 @@ namespace FlightSimulatorFirstOfficer
         /// <param name="e">The <see cref="DoWorkEventArgs"/> instance containing the event data.</param>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            // This runs on the worker thread. The radio altitude is computed before progress on
+            // This runs on the worker thread, so the work that reads and writes the controls is
+            // handed to the window's thread. The radio altitude is computed before progress on
             // each pass.
-            RadarAltimeter();
-            flightProgress();
+            Invoke((MethodInvoker)delegate
+            {
+                RadarAltimeter();
+                flightProgress();
+            });
         }
 
         /// <summary>

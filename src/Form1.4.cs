@@ -432,9 +432,8 @@ namespace FlightSimulatorFirstOfficer
 
         private void upDnHding_ValueChanged(object sender, EventArgs e)
         {
-            // Reaching 359 snaps straight to 0, so 359 itself is never sent and stepping down from
-            // 0 cannot produce it.
-            if (upDnHding.Value == 359)
+            // Reaching 360 snaps straight to 0, the same heading.
+            if (upDnHding.Value == 360)
             {
                 upDnHding.Value = 0;
             }

@@ -1636,7 +1636,7 @@ public partial class Form1 : Form
         upDnHding.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
         upDnHding.ForeColor = Color.Lime;
         upDnHding.Location = new Point(74, 45);
-        upDnHding.Maximum = new decimal(new int[] { 359, 0, 0, 0 });
+        upDnHding.Maximum = new decimal(new int[] { 360, 0, 0, 0 });
         upDnHding.Name = "upDnHding";
         upDnHding.Size = new Size(60, 20);
         upDnHding.TabIndex = 28;

@@ -32,7 +32,7 @@ namespace FlightSimulatorFirstOfficer.Classes
                 tankper = "1"; // so if the fuel is at full, the data will be set at 1 and not ".100" full
             }
 
-            double convertedper = Convert.ToDouble(tankper); // convert string to number
+            double convertedper = Convert.ToDouble(tankper, System.Globalization.CultureInfo.InvariantCulture); // convert string to number
 
             // Fraction times 128, then times 65536 for fixed point: 0.5 gives 64 * 65536 =
             // 4194304. A full tank gives 8388608.
@@ -55,9 +55,8 @@ namespace FlightSimulatorFirstOfficer.Classes
             // Integer division: 100 seats gives a minimum of 33.
             int _minimumPax = maxPax / 3; // one third of max pax capacity.
 
-            // Next excludes maxPax, so a full load never comes up; with maxPax under 3 the result
-            // is 0.
-            pax = randomNo.Next(_minimumPax, maxPax); // Be more realistic, you aernt going to fly with 0 pax as a general. So.
+            // Next excludes its upper bound, so maxPax + 1 lets a full load come up.
+            pax = randomNo.Next(_minimumPax, maxPax + 1); // Be more realistic, you aernt going to fly with 0 pax as a general. So.
             paxWeight = pax * 170; // IATA reference 170kgs per pax
             baggageWeight = pax * 50; // 50kgs of bag weight allowance per pax
             // Cargo is 10 to 24 kg per passenger.

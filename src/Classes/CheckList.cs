@@ -667,9 +667,7 @@ namespace FlightSimulatorFirstOfficer.Classes
                 {
                     MessageManager.ShowFSMessage("Auto Pilot Altitude, Speed and Heading...........SET....Master AutoPilot...........OFF", 1000);
                     IOmanager.SoundPlayerFunction("CoPilot\\fo054.wav");
-                    // The outer test leaves out the speed check that the inner loop includes. So a
-                    // speed of 0 by itself does not start the wait.
-                    if (FlightSimValues.autoPilotAcftAltitude.Value < 11999 || FlightSimValues.autoPilotheadingholdvalue.Value == 0 || FlightSimValues.masterautopilot.Value == 1)
+                    if (FlightSimValues.autoPilotAcftAltitude.Value < 11999 || FlightSimValues.autoPilotAcftSpeed.Value == 0 || FlightSimValues.autoPilotheadingholdvalue.Value == 0 || FlightSimValues.masterautopilot.Value == 1)
                     {
                         // This loop has no sleep inside it, so it polls without pausing until the
                         // values change or Ctrl is held.
@@ -1079,13 +1077,11 @@ namespace FlightSimulatorFirstOfficer.Classes
             //Conditional Checklist for Engine 2 fuel cutoff lever
             if (FlightSimValues.engType.Value == 5 && FlightSimValues.engNumber.Value == 2)
             {
-                // The outer test uses fuelleverSD while the inner wait uses fuelcutoffSD. The item
-                // is asked when either matches, and it waits only when fuelcutoffSD is 1.
-                if (fuelleverSD == 1 || fuelcutoffSD == 2)
+                if (fuelleverSD == 1 || fuelleverSD == 2)
                 {
                     MessageManager.ShowFSMessage("Fuel Levers............Cutoff", 1000);
                     IOmanager.SoundPlayerFunction("CoPilot\\fo013.wav");
-                    if (fuelcutoffSD == 1) while (FlightSimValues.eng1MixtureLever.Value > 96 || FlightSimValues.eng2MixtureLever.Value > 96)
+                    if (fuelleverSD == 1) while (FlightSimValues.eng1MixtureLever.Value > 96 || FlightSimValues.eng2MixtureLever.Value > 96)
                         {
                             Thread.Sleep(500);
                             if (Control.ModifierKeys == Keys.Control) break;
@@ -1100,11 +1096,11 @@ namespace FlightSimulatorFirstOfficer.Classes
             //Conditional Checklist for Engine 4 fuel cutoff lever
             if (FlightSimValues.engType.Value == 5 && FlightSimValues.engNumber.Value == 4)
             {
-                if (fuelleverSD == 1 || fuelcutoffSD == 2)
+                if (fuelleverSD == 1 || fuelleverSD == 2)
                 {
                     MessageManager.ShowFSMessage("Fuel Levers............Cutoff", 1000);
                     IOmanager.SoundPlayerFunction("CoPilot\\fo013.wav");
-                    if (fuelcutoffSD == 1) while (FlightSimValues.eng1MixtureLever.Value > 96 || FlightSimValues.eng2MixtureLever.Value > 96 || FlightSimValues.eng3MixtureLever.Value > 96 || FlightSimValues.eng4MixtureLever.Value > 96)
+                    if (fuelleverSD == 1) while (FlightSimValues.eng1MixtureLever.Value > 96 || FlightSimValues.eng2MixtureLever.Value > 96 || FlightSimValues.eng3MixtureLever.Value > 96 || FlightSimValues.eng4MixtureLever.Value > 96)
                         {
                             Thread.Sleep(500);
                             if (Control.ModifierKeys == Keys.Control) break;
@@ -1608,8 +1604,9 @@ namespace FlightSimulatorFirstOfficer.Classes
                 }
 
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                IOmanager.LogDebugEvents(err.ToString());
             }
 
         }

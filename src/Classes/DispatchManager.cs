@@ -76,12 +76,12 @@ namespace FlightSimulatorFirstOfficer.Classes
         public static Offset<short> eng3Starter = new Offset<short>(0x09C2);
         public static Offset<short> eng4Starter = new Offset<short>(0x0A5A);
         public static Offset<double> eng1N1 = new Offset<double>(0x2000);
-        public static Offset<double> eng2N1 = new Offset<double>(0x2110);
+        public static Offset<double> eng2N1 = new Offset<double>(0x2100);
         public static Offset<double> eng3N1 = new Offset<double>(0x2200);
         public static Offset<double> eng4N1 = new Offset<double>(0x2300);
         public static Offset<double> eng1N2 = new Offset<double>(0x2008);
-        public static Offset<double> eng2N2 = new Offset<double>(0x2118);
-        public static Offset<double> eng3N2 = new Offset<double>(0x2218);
+        public static Offset<double> eng2N2 = new Offset<double>(0x2108);
+        public static Offset<double> eng3N2 = new Offset<double>(0x2208);
         public static Offset<double> eng4N2 = new Offset<double>(0x2308);
         public static Offset<int> Eng1Vibration = new Offset<int>(0x08D4);
         public static Offset<int> Eng2Vibration = new Offset<int>(0x096C);
@@ -89,7 +89,7 @@ namespace FlightSimulatorFirstOfficer.Classes
         public static Offset<int> Eng4Vibration = new Offset<int>(0x0A9C);
         public static Offset<short> eng1Throttle = new Offset<short>(0x088C);
         public static Offset<short> eng2Throttle = new Offset<short>(0x0924);
-        public static Offset<short> eng3Throttle = new Offset<short>(0x09CA);
+        public static Offset<short> eng3Throttle = new Offset<short>(0x09BC);
         public static Offset<short> eng4Throttle = new Offset<short>(0x0A54);
         public static Offset<int> eng1GenCtrlSwitches = new Offset<int>(0x3B78);
         public static Offset<int> eng2GenCtrlSwitches = new Offset<int>(0x3AB8);
@@ -117,8 +117,8 @@ namespace FlightSimulatorFirstOfficer.Classes
         public static Offset<double> eng4FFPH = new Offset<double>(0x0AE0);
         public static Offset<int> Eng1Torque = new Offset<int>(0x08F4);
         public static Offset<int> Eng2Torque = new Offset<int>(0x098C);
-        public static Offset<int> Eng3Torque = new Offset<int>(0x0A04);
-        public static Offset<int> Eng4Torque = new Offset<int>(0x0A9C);
+        public static Offset<int> Eng3Torque = new Offset<int>(0x0A24);
+        public static Offset<int> Eng4Torque = new Offset<int>(0x0ABC);
         public static Offset<int> eng1AntiIce = new Offset<int>(0x08B2);
         public static Offset<int> eng2AntiIce = new Offset<int>(0x094A);
         public static Offset<int> eng3AntiIce = new Offset<int>(0x09E2);
@@ -487,8 +487,8 @@ namespace FlightSimulatorFirstOfficer.Classes
         public static void wxInfo()
         {
             // Marks a weather lookup as in progress. Only NOAAWxInfo, or HIFIWxInfo after it finds
-            // a matching station line, set this back to 0. If the local file holds no line for the
-            // station, the flag stays 1.
+            // a matching station line or fails to read the file, set this back to 0. If the local
+            // file holds no line for the station, the flag stays 1.
             DispatchThreadActiveFlag = 1;
 
             string programfiledir = IOmanager.GetMainDirectory();
@@ -543,9 +543,10 @@ namespace FlightSimulatorFirstOfficer.Classes
 
             FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create(wxServer + "/data/observations/metar/stations/" + icoa + ".TXT");
             // No exception handling here. A failed connection or an unknown station throws out of
-            // this method, before dispatchmsg or DispatchThreadActiveFlag change.
-            FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
-            Stream resstream = response.GetResponseStream();
+            // this method, before dispatchmsg or DispatchThreadActiveFlag change. The response and
+            // its stream are closed when the method ends, whether it returns or throws.
+            using FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
+            using Stream resstream = response.GetResponseStream();
 
             string tmp = null;
 
@@ -610,9 +611,10 @@ namespace FlightSimulatorFirstOfficer.Classes
                 }
 
             }
-            catch (Exception)
+            catch (Exception err)
             {
-
+                IOmanager.LogDebugEvents(err.ToString());
+                DispatchThreadActiveFlag = 0;
             }
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Reflection;
@@ -604,13 +605,13 @@ namespace FlightSimulatorFirstOfficer.Classes
             float lat2 = 0;
             float lon2 = 0;
 
-            // float.Parse uses the current culture, so a comma-decimal locale misreads dot
-            // coordinates.
-            lat1 = float.Parse(destinationLatdata);
-            lon1 = float.Parse(destinationLongdata);
+            // The coordinates are written with a dot whatever the locale, so they are read the
+            // same way.
+            lat1 = float.Parse(destinationLatdata, CultureInfo.InvariantCulture);
+            lon1 = float.Parse(destinationLongdata, CultureInfo.InvariantCulture);
 
-            lat2 = float.Parse(pointOfOrginLat);
-            lon2 = float.Parse(pointOfOrginLong);
+            lat2 = float.Parse(pointOfOrginLat, CultureInfo.InvariantCulture);
+            lon2 = float.Parse(pointOfOrginLong, CultureInfo.InvariantCulture);
 
 
             double n1 = (Convert.ToDouble(lon1) / 180.0) * Math.PI;
@@ -618,9 +619,9 @@ namespace FlightSimulatorFirstOfficer.Classes
             double n3 = (Convert.ToDouble(lon2) / 180.0) * Math.PI;
             double n4 = (Convert.ToDouble(lat2) / 180.0) * Math.PI;
 
-            // Rounding error can push the cosine past 1 for the same point, making Acos return
-            // NaN; cast to int that is not a distance.
-            var rounded = (int)Math.Round(Math.Acos(Math.Sin(n2) * Math.Sin(n4) + Math.Cos(n2) * Math.Cos(n4) * Math.Cos(n3 - n1)) * 3440);
+            // Rounding error can push the cosine past 1 for the same point, so it is held at 1,
+            // where Acos gives 0.
+            var rounded = (int)Math.Round(Math.Acos(Math.Min(1, Math.Sin(n2) * Math.Sin(n4) + Math.Cos(n2) * Math.Cos(n4) * Math.Cos(n3 - n1))) * 3440);
 
             return rounded; // to return nautical miles, convert Statue miles multiply by 0.868976 
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Collections.Generic;
 
@@ -7,8 +8,8 @@ namespace FlightSimulatorFirstOfficer.Classes
     class MathManager
     {
         /// <summary>
-        /// Decimal-degree text parsed with the current culture by AcftToRwyDist, so the decimal
-        /// separator must match that culture; the "0" defaults give latitude and longitude zero.
+        /// Decimal-degree text with a dot as the decimal separator, whatever the culture, parsed by
+        /// AcftToRwyDist; the "0" defaults give latitude and longitude zero.
         /// </summary>
         public static string rwydestinationLatdata = "0";
         public static string rwydestinationLongdata = "0";
@@ -74,10 +75,10 @@ namespace FlightSimulatorFirstOfficer.Classes
             float pointOfOrginLatData1 = 0;
             float pointOfOrginLonData1 = 0;
 
-            rwydestinationLat = float.Parse(rwydestinationLatdata);
-            rwydestinationLon = float.Parse(rwydestinationLongdata);
-            pointOfOrginLatData1 = float.Parse(pointOfOrginLat);
-            pointOfOrginLonData1 = float.Parse(pointOfOrginLong);
+            rwydestinationLat = float.Parse(rwydestinationLatdata, CultureInfo.InvariantCulture);
+            rwydestinationLon = float.Parse(rwydestinationLongdata, CultureInfo.InvariantCulture);
+            pointOfOrginLatData1 = float.Parse(pointOfOrginLat, CultureInfo.InvariantCulture);
+            pointOfOrginLonData1 = float.Parse(pointOfOrginLong, CultureInfo.InvariantCulture);
 
             double a1 = (Convert.ToDouble(rwydestinationLon) / 180) * Math.PI;
             double a2 = (Convert.ToDouble(rwydestinationLat) / 180) * Math.PI;
@@ -86,7 +87,7 @@ namespace FlightSimulatorFirstOfficer.Classes
 
             // Spherical law of cosines on radians, scaled by an Earth radius of 3440 nm; one
             // degree of latitude along a meridian gives about 60.04 nm.
-            rwydistance = Math.Acos(Math.Sin(a2) * Math.Sin(b2) + Math.Cos(a2) * Math.Cos(b2) * Math.Cos(b1 - a1)) * 3440;
+            rwydistance = Math.Acos(Math.Min(1, Math.Sin(a2) * Math.Sin(b2) + Math.Cos(a2) * Math.Cos(b2) * Math.Cos(b1 - a1))) * 3440;
         }
 
 
@@ -109,13 +110,13 @@ namespace FlightSimulatorFirstOfficer.Classes
 
                 if (string.Equals(arrLine[0], "A") && (string.Equals(arrLine[1], fromAirport)))
                 {
-                    fromAirportLat = float.Parse(arrLine[3]);
-                    fromAirportLon = float.Parse(arrLine[4]);
+                    fromAirportLat = float.Parse(arrLine[3], CultureInfo.InvariantCulture);
+                    fromAirportLon = float.Parse(arrLine[4], CultureInfo.InvariantCulture);
                 }
                 if (string.Equals(arrLine[0], "A") && (string.Equals(arrLine[1], toAirport)))
                 {
-                    toAirportLat = float.Parse(arrLine[3]);
-                    toAirportLon = float.Parse(arrLine[4]);
+                    toAirportLat = float.Parse(arrLine[3], CultureInfo.InvariantCulture);
+                    toAirportLon = float.Parse(arrLine[4], CultureInfo.InvariantCulture);
                 }
             }
 
@@ -124,7 +125,7 @@ namespace FlightSimulatorFirstOfficer.Classes
             double b1 = (Convert.ToDouble(toAirportLon) / 180) * Math.PI;
             double b2 = (Convert.ToDouble(toAirportLat) / 180) * Math.PI;
 
-            return (int)Math.Round(Math.Acos(Math.Sin(a2) * Math.Sin(b2) + Math.Cos(a2) * Math.Cos(b2) * Math.Cos(b1 - a1)) * 3440);
+            return (int)Math.Round(Math.Acos(Math.Min(1, Math.Sin(a2) * Math.Sin(b2) + Math.Cos(a2) * Math.Cos(b2) * Math.Cos(b1 - a1))) * 3440);
         }
 
 

@@ -309,7 +309,7 @@ namespace FlightSimulatorFirstOfficer.Classes
             if ((convertedacftAlt > fromAirportAlt) && (mngaltimeter == 1) && (altimetercounter == 0) && (fromAirportAlt != 0))
             {
                 // Writes the standard pressure value as the simulator encodes it.
-                FlightSimValues.altimeter.Value = 16210;
+                FlightSimValues.altimeter.Value = 16212;
                 MessageManager.ShowFSMessage("Altimeter set to standard", 10);
                 IOmanager.SoundPlayerFunction("CoPilot\\fo203" + testrandnumberinstring + ".wav");
                 // Clears the departure altitude so the step cannot run again in this flight.

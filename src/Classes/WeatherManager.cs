@@ -46,9 +46,9 @@ namespace FlightSimulatorFirstOfficer.Classes
 
             FtpWebRequest ftpRequest = (FtpWebRequest)FtpWebRequest.Create("ftp://tgftp.nws.noaa.gov/data/observations/metar/stations/" + icao + ".TXT");
 
-            FtpWebResponse ftpResponse = (FtpWebResponse)ftpRequest.GetResponse();
+            using FtpWebResponse ftpResponse = (FtpWebResponse)ftpRequest.GetResponse();
 
-            Stream ftpResponseStream = ftpResponse.GetResponseStream();
+            using Stream ftpResponseStream = ftpResponse.GetResponseStream();
 
             String result = null;
             int readHTTP = 0;

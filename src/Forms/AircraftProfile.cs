@@ -1231,8 +1231,9 @@ namespace FlightSimulatorFirstOfficer.Forms
                 catch (Exception er)
                 {
                     // Any exception from loading or naming ends up here. Boxes ticked before the
-                    // failure stay ticked, and the name box is left unchanged.
+                    // failure stay ticked, and the name box is left unchanged; the user is told.
                     IOmanager.LogDebugEvents(er.ToString());
+                    MessageManager.ErrorMessage(openFileDialog1.FileName + " could not be loaded");
                 }
                 
                 

@@ -275,7 +275,7 @@ namespace FlightSimulatorFirstOfficer.Forms {
             this.upDnHding.ForeColor = System.Drawing.Color.Lime;
             this.upDnHding.Location = new System.Drawing.Point(6, 46);
             this.upDnHding.Maximum = new decimal(new int[] {
-            359,
+            360,
             0,
             0,
             0});

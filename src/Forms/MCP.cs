@@ -58,8 +58,8 @@ namespace FlightSimulatorFirstOfficer.Forms {
         }
 
         private void upDnHding_ValueChanged(object sender, EventArgs e) {
-            // Same wrap as the speed box: reaching 359 re-enters this handler with 0.
-            if (upDnHding.Value == 359)
+            // Same wrap as the speed box: reaching 360 re-enters this handler with 0.
+            if (upDnHding.Value == 360)
                 upDnHding.Value = 000;
 
             // Scales degrees so a full circle is 65536 units: 90 gives 90 * 65536 / 360 = 16384.

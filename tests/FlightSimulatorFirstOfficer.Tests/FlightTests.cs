@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -85,6 +86,9 @@ namespace FlightSimulatorFirstOfficer.Tests
                 sim.Set(0x0AEC, (short)2);
                 sim.Set(0x2000, 85.2);
                 sim.Set(0x2008, 90.0);
+                sim.Set(0x2100, 60.0);
+                sim.Set(0x2108, 70.0);
+                sim.Set(0x2208, 80.0);
                 sim.Set(0x08D4, 3277 * 2);
                 sim.Set(0x0918, 2500.0);
                 sim.Set(0x08B2, 1);
@@ -103,6 +107,9 @@ namespace FlightSimulatorFirstOfficer.Tests
                 Assert.Equal("-12", form.Get<Label>("txtBankAngle").Text);
                 Assert.Equal("85", form.Get<TextBox>("txtEng1N1").Text);
                 Assert.Equal("90", form.Get<TextBox>("txtEng1N2orRPM").Text);
+                Assert.Equal("60", form.Get<TextBox>("txtEng2N1").Text);
+                Assert.Equal("70", form.Get<TextBox>("txtEng2N2orRPM").Text);
+                Assert.Equal("80", form.Get<TextBox>("txtEng3N2orRPM").Text);
                 Assert.Equal("2.0", form.Get<TextBox>("txtEng1Vib").Text);
                 Assert.Equal("2500", form.Get<TextBox>("txtEng1FFPH").Text);
                 Assert.Equal("ON", form.Get<TextBox>("txtEng1AntiIceStatus").Text);
@@ -156,10 +163,21 @@ namespace FlightSimulatorFirstOfficer.Tests
         {
             using (var sim = new Sim())
             {
+                // A comma-decimal locale, and the controls used only from the window's thread.
+                System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+                Control.CheckForIllegalCrossThreadCalls = true;
                 var form = Ui.Connected("Before Start", "dispatchmsg=1\nwx=\nwxserver=ftp://127.0.0.1:2121\n");
                 var phase = form.Get<ToolStripTextBox>("txtFlightPhase");
-                sim.Set(0x0AEC, (short)1);
-                sim.Set(0x2000, 25.0);
+                form.Get<TabControl>("tabControl1").SelectedIndex = 4;
+                Assert.Equal("200", form.Get<Label>("lblTripDistance").Text);
+                sim.Set(0x0AEC, (short)4);
+                foreach (int n1 in new[] { 0x2000, 0x2100, 0x2200 })
+                {
+                    sim.Set(n1, 25.0);
+                }
+                form.Tick();
+                Assert.Equal("Before Start", phase.Text);
+                sim.Set(0x2300, 25.0);
                 form.Tick();
                 Assert.Equal("After Start", phase.Text);
 
@@ -244,6 +262,60 @@ namespace FlightSimulatorFirstOfficer.Tests
                 form.Run("btnPauseChkList_Click");
                 Until(() => CheckList.CheckListActiveFlag == 0, form);
                 Assert.Equal("Checklist Complete", sim.Text(0x3380));
+            }
+        }
+
+        [Fact]
+        public void ChecklistItemsWaitOrCallAsTheProfileSays()
+        {
+            using (var sim = new Sim())
+            {
+                string profile = Path.Combine(Sim.Dir, "Aircraft", "ITEMS.cfg");
+                var form = Ui.Connected("After Start");
+                // The autopilot item waits for altitude, heading and speed, not only the first two.
+                File.WriteAllText(profile, "autopilot=1\nchklistdelay=10\n");
+                CheckList.AircraftProfile(profile);
+                sim.Set(0x07D4, 3048 * 65536);
+                sim.Set(0x07CC, 16384);
+                form.Tick();
+                form.Run("btnAfterStartChkLst_Click");
+                Until(() => sim.Text(0x3380).StartsWith("Auto Pilot Altitude, Speed and Heading"), form);
+                System.Threading.Thread.Sleep(1000);
+                form.Tick();
+                Assert.StartsWith("Auto Pilot Altitude, Speed and Heading", sim.Text(0x3380));
+                sim.Set(0x07E2, 250);
+                Until(() => sim.Text(0x3380) == "Flaps...........SET", form);
+                sim.Set(0x0BDC, 4096);
+                Until(() => CheckList.CheckListActiveFlag == 0, form);
+
+                // A twin and a four-engine prop's fuel levers are called in call-only mode.
+                form.Get<ToolStripTextBox>("txtFlightPhase").Text = "Taxi-In";
+                sim.Set(0x0609, (short)5);
+                sim.Set(0x0BC8, (short)32767);
+                File.WriteAllText(profile, "fuelleverSD=2\nchklistdelay=1500\n");
+                CheckList.AircraftProfile(profile);
+                foreach (short engines in new short[] { 2, 4 })
+                {
+                    sim.Set(0x0AEC, engines);
+                    form.Tick();
+                    form.Run("btnShutDownChkList_Click");
+                    Until(() => sim.Text(0x3380) == "Fuel Levers............Cutoff", form);
+                    Until(() => CheckList.CheckListActiveFlag == 0, form);
+                }
+
+                // With the switch set in the simulator, the item waits until every lever is at
+                // cutoff.
+                sim.Set(0x0A58, (short)16383);
+                File.WriteAllText(profile, "fuelleverSD=1\nchklistdelay=10\n");
+                CheckList.AircraftProfile(profile);
+                form.Tick();
+                form.Run("btnShutDownChkList_Click");
+                Until(() => sim.Text(0x3380) == "Fuel Levers............Cutoff", form);
+                System.Threading.Thread.Sleep(1000);
+                form.Tick();
+                Assert.Equal(1, CheckList.CheckListActiveFlag);
+                sim.Set(0x0A58, (short)0);
+                Until(() => CheckList.CheckListActiveFlag == 0, form);
             }
         }
 

@@ -110,8 +110,9 @@ namespace FlightSimulatorFirstOfficer.Tests
     {
         public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
         public readonly string Path = System.IO.Path.Combine(Dir, "test.sim");
-        private static readonly string[] Kept = { "user.cfg" };
+        private static readonly string[] Kept = { "user.cfg", System.IO.Path.Combine("NavData", "Airports.cfg") };
         private readonly Dictionary<string, byte[]> saved = Kept.ToDictionary(f => f, f => File.ReadAllBytes(System.IO.Path.Combine(Dir, f)));
+        private readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
 
         public Sim()
         {
@@ -160,6 +161,11 @@ namespace FlightSimulatorFirstOfficer.Tests
             // A checklist a failed test left waiting on the simulator ends with it.
             FlightSimulatorFirstOfficer.Classes.CheckList.chkListThread?.Abort();
             FlightSimulatorFirstOfficer.Classes.CheckList.pausechklstFlag = 0;
+            FlightSimulatorFirstOfficer.Classes.CheckList.CheckListActiveFlag = 0;
+            // So does a locale or thread check a test set.
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
+            Control.CheckForIllegalCrossThreadCalls = false;
             FSUIPCConnection.Close();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {

@@ -51,9 +51,11 @@ namespace FlightSimulatorFirstOfficer.Tests
                 Assert.Equal("0", form.Get<Label>("lblTripDistance").Text);
                 Assert.Empty(form.Get<ComboBox>("cbToICAORwys").Items);
 
+                form.Get<TextBox>("txtToICAO").Text = "EHAM";
                 form.Get<TextBox>("txtFromICAO").Text = "EGL";
                 Assert.Equal(Color.LightCoral, form.Get<TextBox>("txtFromICAO").BackColor);
                 Assert.Equal("0", form.Get<Label>("lblFromAirportLat").Text);
+                Assert.Equal("0", form.Get<Label>("lblTripDistance").Text);
             }
         }
 

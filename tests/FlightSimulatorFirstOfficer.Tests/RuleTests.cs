@@ -16,7 +16,14 @@ namespace FlightSimulatorFirstOfficer.Tests
         {
             using (new Sim())
             {
+                // The coordinates read the same in a comma-decimal locale.
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
                 Assert.Equal(200, IOmanager.FlightProgress("51.4706", "-0.461941", "52.308601", "4.76389"));
+                Assert.Equal(200, MathManager.CalcAiportToAirportDist("EGLL", "EHAM"));
+                // At this point the cosine rounds just past 1; the same point is 0 nm away.
+                Assert.Equal(0, IOmanager.FlightProgress("1.35019", "103.994003", "1.35019", "103.994003"));
+                File.AppendAllText(Path.Combine(Sim.Dir, "NavData", "Airports.cfg"), "A,WSSS,Singapore Changi,1.350190,103.994003,22,11000,11000,Singapore\n");
+                Assert.Equal(0, MathManager.CalcAiportToAirportDist("WSSS", "WSSS"));
 
                 MathManager.rwydestinationLatdata = "51.0";
                 MathManager.rwydestinationLongdata = "0.0";
@@ -24,6 +31,10 @@ namespace FlightSimulatorFirstOfficer.Tests
                 MathManager.pointOfOrginLong = "0.0";
                 MathManager.AcftToRwyDist();
                 Assert.Equal(60.04, MathManager.rwydistance, 2);
+                MathManager.rwydestinationLatdata = MathManager.pointOfOrginLat = "1.35019";
+                MathManager.rwydestinationLongdata = MathManager.pointOfOrginLong = "103.994003";
+                MathManager.AcftToRwyDist();
+                Assert.Equal(0, MathManager.rwydistance);
 
                 // 300 nm at 450 kt is 40 minutes; four engines at 1500 an hour burn 4000 of 10000.
                 FlightSimValues.eng1FFPH.Value = FlightSimValues.eng2FFPH.Value = FlightSimValues.eng3FFPH.Value = FlightSimValues.eng4FFPH.Value = 1500;
