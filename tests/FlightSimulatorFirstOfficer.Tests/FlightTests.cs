@@ -212,6 +212,10 @@ namespace FlightSimulatorFirstOfficer.Tests
                 form.Tick();
                 Assert.Equal("Landing Roll", phase.Text);
                 Assert.Contains("10:20", form.Get<Label>("txtLndgTime").Text);
+                VirtualCoPilot.engrevthrust = 1;
+                form.Tick();
+                form.Tick();
+                Assert.Equal(-4096, System.BitConverter.ToInt16(sim.Get(0x09BC, 2), 0));
 
                 sim.Set(0x02BC, 30 * 128);
                 form.Tick();
