@@ -158,7 +158,7 @@ namespace FlightSimulatorFirstOfficer
             // present.
             if (Convert.ToInt32(lblDistanceToGo.Text) <= 54 && DispatchManager.ToIcaoWxFlag == 0 && gbDestAirPortInfo.Text != "" && DispatchManager.DispatchThreadActiveFlag == 0)
             {
-                DispatchManager.icoa = txtToICAO.Text;
+                DispatchManager.icao = txtToICAO.Text;
                 DispatchManager.ToIcaoWxFlag = 1;
                 DispatchManager.DispatchThread = new Thread(DispatchManager.wxInfo);
                 DispatchManager.DispatchThread.Start();
@@ -476,20 +476,20 @@ namespace FlightSimulatorFirstOfficer
         {
             try
             {
-                var runwaybrowsename = IOmanager.GetAirportRwyInfo(icao, runway);
+                var runwayInfo = IOmanager.GetAirportRwyInfo(icao, runway);
                 // Frequencies other than "0.000" are cut to their first six characters. Example:
                 // "110.300" becomes "110.30".
-                if (runwaybrowsename[0] != "0.000")
+                if (runwayInfo[0] != "0.000")
                 {
-                    RwyFreq.Text = runwaybrowsename[0].Remove(6);
+                    RwyFreq.Text = runwayInfo[0].Remove(6);
                 }
                 else
                 {
                     RwyFreq.Text = "0.000";
                 }
 
-                RwyHding.Text = runwaybrowsename[1];
-                RwyLength.Text = runwaybrowsename[2];
+                RwyHding.Text = runwayInfo[1];
+                RwyLength.Text = runwayInfo[2];
                 // get lat and long
                 IOmanager.GetAiportRwyLatLongInfo(
                     txtFromICAO.Text,
@@ -515,9 +515,9 @@ namespace FlightSimulatorFirstOfficer
                 // The combo is cleared first, so if the file is missing or the airport is not
                 // found, the combo is left empty.
                 combo.Items.Clear();
-                string addonXml;
-                addonXml = IOmanager.GetMainDirectory() + "\\NavData\\Airports.cfg";
-                using (var reader = File.OpenText(addonXml))
+                string airportsPath;
+                airportsPath = IOmanager.GetMainDirectory() + "\\NavData\\Airports.cfg";
+                using (var reader = File.OpenText(airportsPath))
                 {
                     while ((filecontent = reader.ReadLine()) != null)
                     {

@@ -130,9 +130,9 @@ namespace FlightSimulatorFirstOfficer
         {
             txtAcftProfile.Clear();
             gbChecklistButtons.Text = "Checklist - Default";
-            string airPortsPath = IOmanager.GetMainDirectory(); //gets the main program directory
+            string mainDirectory = IOmanager.GetMainDirectory(); //gets the main program directory
             openFileDialog1.Reset();  //clears the data of open file dialog
-            openFileDialog1.InitialDirectory = airPortsPath + "\\Aircraft";  
+            openFileDialog1.InitialDirectory = mainDirectory + "\\Aircraft";  
             DialogResult result = openFileDialog1.ShowDialog(); // Show the open file Dialog 
             if (result == DialogResult.OK) // Test result i.e clicked OK then go in block }
             {
@@ -741,7 +741,7 @@ namespace FlightSimulatorFirstOfficer
             // being non-empty.
             if (gbDestAirPortInfo.Text != "")
             {
-                DispatchManager.icoa = txtToICAO.Text;
+                DispatchManager.icao = txtToICAO.Text;
                DispatchManager.wxInfo();
             }
             // Option 0 also prints "dispatch offline"; the OFF menu item sets 2, which does not

@@ -50,7 +50,7 @@ namespace FlightSimulatorFirstOfficer
             {
                 // The ICAO code must be set before wxInfo runs, because the request reads it from
                 // DispatchManager.
-                DispatchManager.icoa = txtFromICAO.Text;
+                DispatchManager.icao = txtFromICAO.Text;
                 DispatchManager.wxInfo();
             }
 

@@ -196,9 +196,9 @@ namespace FlightSimulatorFirstOfficer
                 double airSpdVal = Classes.FlightSimValues.airspeed.Value / 128d;
                 txtAcftIAS.Text = airSpdVal.ToString("f0");
 
-                double grndSpdFPS = Classes.MathManager.MetersPerSecondToKnots(Classes.FlightSimValues.acftGrndSpd.Value);
-                txtGrndSpd.Text = grndSpdFPS.ToString("f0");
-                Classes.VirtualCoPilot.acftGrndSpdVC = grndSpdFPS;
+                double grndSpdKnots = Classes.MathManager.MetersPerSecondToKnots(Classes.FlightSimValues.acftGrndSpd.Value);
+                txtGrndSpd.Text = grndSpdKnots.ToString("f0");
+                Classes.VirtualCoPilot.acftGrndSpdVC = grndSpdKnots;
 
                 
 
@@ -280,11 +280,11 @@ namespace FlightSimulatorFirstOfficer
                 }
                 // Every vibration value is divided by this constant before display to one decimal
                 // place.
-                double TwosComp = 3277;
-                double eng1Vib = Classes.FlightSimValues.Eng1Vibration.Value / TwosComp;
-                double eng2Vib = Classes.FlightSimValues.Eng2Vibration.Value / TwosComp;
-                double eng3Vib = Classes.FlightSimValues.Eng3Vibration.Value / TwosComp;
-                double eng4Vib = Classes.FlightSimValues.Eng4Vibration.Value / TwosComp;
+                double vibrationScale = 3277;
+                double eng1Vib = Classes.FlightSimValues.Eng1Vibration.Value / vibrationScale;
+                double eng2Vib = Classes.FlightSimValues.Eng2Vibration.Value / vibrationScale;
+                double eng3Vib = Classes.FlightSimValues.Eng3Vibration.Value / vibrationScale;
+                double eng4Vib = Classes.FlightSimValues.Eng4Vibration.Value / vibrationScale;
 
                 txtEng1Vib.Text = eng1Vib.ToString("f1");
                 txtEng2Vib.Text = eng2Vib.ToString("f1");
@@ -520,7 +520,7 @@ namespace FlightSimulatorFirstOfficer
             {
 
 
-                Classes.DispatchManager.icoa = txtFromICAO.Text;
+                Classes.DispatchManager.icao = txtFromICAO.Text;
 
                 Classes.DispatchManager.DispatchThread = new System.Threading.Thread(Classes.DispatchManager.wxInfo);
                 Classes.DispatchManager.DispatchThread.Start();
@@ -700,7 +700,7 @@ namespace FlightSimulatorFirstOfficer
             {
 
 
-                Classes.DispatchManager.icoa = txtFromICAO.Text;
+                Classes.DispatchManager.icao = txtFromICAO.Text;
 
                 Classes.DispatchManager.DispatchThread = new System.Threading.Thread(Classes.DispatchManager.wxInfo);
                 Classes.DispatchManager.DispatchThread.Start();

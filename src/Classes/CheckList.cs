@@ -621,7 +621,7 @@ namespace FlightSimulatorFirstOfficer.Classes
                 //Conditional Checklist for Isolation Switches
                 if (isovalve == 1) callCheckList("fo021", "pf005", "Isolation Switches....................OFF");
 
-                // Check if engan_tiice is 1 then issue checklist.
+                // Check if engantiice is 1 then issue checklist.
                 if (engantiice == 1)
                 {
                     IOmanager.SoundPlayerFunction("CoPilot\\fo051.wav");

@@ -224,7 +224,7 @@ namespace FlightSimulatorFirstOfficer.Classes
         /// Server part of the METAR address; user.cfg wxserver replaces it.
         /// </summary>
         public static string wxServer = "ftp://tgftp.nws.noaa.gov";
-        public static string icoa = "";
+        public static string icao = "";
         public static int FromIcaoWxFlag = 0;
         public static int ToIcaoWxFlag = 0;
         public static int fromrwyFlag = 0;
@@ -531,9 +531,9 @@ namespace FlightSimulatorFirstOfficer.Classes
 
         }
         /// <summary>
-        /// Fetches the current METAR for the station in icoa, over FTP, from the per-station text
+        /// Fetches the current METAR for the station in icao, over FTP, from the per-station text
         /// files of the public NOAA service, or of the server user.cfg wxserver names. The file
-        /// name is the station code plus ".TXT", so icoa must be set before the call and must
+        /// name is the station code plus ".TXT", so icao must be set before the call and must
         /// match the name used on the server.
         /// </summary>
         public static void NOAAWxInfo()
@@ -541,7 +541,7 @@ namespace FlightSimulatorFirstOfficer.Classes
             StringBuilder sb = new StringBuilder();
             Byte[] buf = new Byte[8192];
 
-            FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create(wxServer + "/data/observations/metar/stations/" + icoa + ".TXT");
+            FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create(wxServer + "/data/observations/metar/stations/" + icao + ".TXT");
             // No exception handling here. A failed connection or an unknown station throws out of
             // this method, before dispatchmsg or DispatchThreadActiveFlag change. The response and
             // its stream are closed when the method ends, whether it returns or throws.
@@ -599,9 +599,9 @@ namespace FlightSimulatorFirstOfficer.Classes
                         // does not shift the fields. Only the second field is used, so report text
                         // after a further ':' is dropped.
                         string[] splitline = line.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
-                        // The station match is an exact, case-sensitive comparison with icoa.
+                        // The station match is an exact, case-sensitive comparison with icao.
                         // Lines without a colon are skipped by the length check.
-                        if (splitline.Length > 1 && splitline[0] == icoa)
+                        if (splitline.Length > 1 && splitline[0] == icao)
                         {
                             dispatchmsg = "WX RPT" + Environment.NewLine + splitline[1] + Environment.NewLine + Environment.NewLine;
                             DispatchThreadActiveFlag = 0;

@@ -83,11 +83,11 @@ namespace FlightSimulatorFirstOfficer.Classes
             if ((setHdgToAcftPos == 1) && (FlightSimValues.masterautopilot.Value == 0))
             {
                 // The bug is set to the current heading rounded to whole degrees.
-                int setxcstohdg = Convert.ToInt32(FlightSimValues.currentAcftHeadingvalue.Value);
+                int currentHeading = Convert.ToInt32(FlightSimValues.currentAcftHeadingvalue.Value);
                 // Scales degrees to a 16-bit circle: 90 degrees gives 90 * 65536 / 360 = 16384.
                 // The multiply is done first so integer division does not round to zero.
-                int sethdgtotualdata = (setxcstohdg * 65536 / 360);
-                FlightSimValues.autoPilotheadingholdvalue.Value = sethdgtotualdata;
+                int headingHoldValue = (currentHeading * 65536 / 360);
+                FlightSimValues.autoPilotheadingholdvalue.Value = headingHoldValue;
             }
         }
 
@@ -349,9 +349,9 @@ namespace FlightSimulatorFirstOfficer.Classes
                 tuneils = 0;
             }
 
-            catch (Exception wrongdog)
+            catch (Exception ex)
             {
-                IOmanager.LogDebugEvents(wrongdog.ToString());
+                IOmanager.LogDebugEvents(ex.ToString());
             }
         }
 
