@@ -32,40 +32,33 @@ namespace FlightSimulatorFirstOfficer.Classes
         /// Divides by 3.2808399 feet per metre; Convert.ToInt32 rounds half to even, so 1000 gives
         /// 304.8, returned as 305.
         /// </summary>
-        public static int FeetToMeters(int metarvalue)
+        public static int FeetToMeters(int feet)
         {
             double c = 3.28083990;
-            double temp = (metarvalue / c);
-            int value2 = Convert.ToInt32(temp);
-            return value2;
+            return Convert.ToInt32(feet / c);
         }
 
-        public static int MetersToFeetRd0(int metarvalue)
+        public static int MetersToFeetRd0(int meters)
         {
             double c = 3.28083990;
-            double temp = (metarvalue * c);
-            int value2 = Convert.ToInt32(temp);
-            return value2;
+            return Convert.ToInt32(meters * c);
         }
 
-        public static int MetersToFeetRd100(int metarvalue)
+        public static int MetersToFeetRd100(int meters)
         {
             double c = 3.28083990;
-            double temp = (metarvalue * c);
+            double temp = (meters * c);
             // Rounds to the nearest 100 ft: 1000 m is 3280.8 ft, 32.808 rounds to 33, result 3300.
             // Math.Round is half to even, so 32.5 becomes 32.
             double temp2 = Convert.ToInt32(Math.Round(temp / 100));
-            double temp3 = Convert.ToInt32(Math.Round(temp2 * 100));
-            int value2 = Convert.ToInt32(temp3);
-            return value2;
+            return Convert.ToInt32(Math.Round(temp2 * 100));
         }
 
         public static double MetersPerSecondToKnots(double meterspersec)
         {
             // Knots per metre per second: 10 m/s gives 19.44 kt.
             double c = 1.94384449;
-            double conv = c * meterspersec;
-            return conv;
+            return c * meterspersec;
         }
 
         public static void AcftToRwyDist()
