@@ -21,10 +21,7 @@ namespace FlightSimulatorFirstOfficer
         }
         private void chkNavigation_CheckedChanged(object sender, EventArgs e)
         {
-            // Each light writes its own fixed index in the lights bit array: 0 navigation, 1
-            // beacon, 2 landing, 3 taxi, 4 strobes, 5 instruments, 6 recognition, 7 wing, 8 logo,
-            // 9 cabin.
-            FlightSimValues.lights.Value[0] = chkNavigation.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Navigation] = chkNavigation.Checked;
             // Only navigation, beacon, landing, taxi and strobe lights are also copied to
             // CheckList fields as 1 or 0 for the checklist logic.
             if (chkNavigation.Checked == true) { CheckList.navLightsValue = 1; }
@@ -33,55 +30,55 @@ namespace FlightSimulatorFirstOfficer
 
         private void chkBeacon_CheckedChanged(object sender, EventArgs e)
         {
-            FlightSimValues.lights.Value[1] = chkBeacon.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Beacon] = chkBeacon.Checked;
             if (chkBeacon.Checked == true) { CheckList.beconLightsValue = 1; }
             if (chkBeacon.Checked == false) { CheckList.beconLightsValue = 0; }
         }
 
         private void chkLanding_CheckedChanged(object sender, EventArgs e)
         {
-            FlightSimValues.lights.Value[2] = chkLanding.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Landing] = chkLanding.Checked;
             if (chkLanding.Checked == true) { CheckList.landingLightsValue = 1; }
             if (chkLanding.Checked == false) { CheckList.landingLightsValue = 0; }
         }
 
         private void chkTaxi_CheckedChanged(object sender, EventArgs e)
         {
-            FlightSimValues.lights.Value[3] = chkTaxi.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Taxi] = chkTaxi.Checked;
             if (chkTaxi.Checked == true) { CheckList.taxiLightsValue = 1; }
             if (chkTaxi.Checked == false) { CheckList.taxiLightsValue = 0; }
         }
 
         private void chkStrobes_CheckedChanged(object sender, EventArgs e)
         {
-            FlightSimValues.lights.Value[4] = chkStrobes.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Strobes] = chkStrobes.Checked;
             if (chkStrobes.Checked == true) { CheckList.strobeLightsValue = 1; }
             if (chkStrobes.Checked == false) { CheckList.strobeLightsValue = 0; }
         }
 
         private void chkInstuments_CheckedChanged(object sender, EventArgs e)
         {
-            FlightSimValues.lights.Value[5] = chkInstuments.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Instruments] = chkInstuments.Checked;
         }
 
         private void chkRecognition_CheckedChanged(object sender, EventArgs e)
         {
-            FlightSimValues.lights.Value[6] = chkRecognition.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Recognition] = chkRecognition.Checked;
         }
 
         private void chkWing_CheckedChanged(object sender, EventArgs e)
         {
-            FlightSimValues.lights.Value[7] = chkWing.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Wing] = chkWing.Checked;
         }
 
         private void chkLogo_CheckedChanged(object sender, EventArgs e)
         {
-            FlightSimValues.lights.Value[8] = chkLogo.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Logo] = chkLogo.Checked;
         }
 
         private void chkCabin_CheckedChanged(object sender, EventArgs e)
         {
-            FlightSimValues.lights.Value[9] = chkCabin.Checked;
+            FlightSimValues.lights.Value[(int)LightType.Cabin] = chkCabin.Checked;
         }
 
         private void speedholdchk_CheckedChanged(object sender, EventArgs e)

@@ -122,19 +122,16 @@ namespace FlightSimulatorFirstOfficer
                 #endregion FlightSim Time
 
                 #region Process Avionics Switches
-                 chkBeacon.Checked = Classes.FlightSimValues.lights.Value[1];
-                chkBeacon.Checked = Classes.FlightSimValues.lights.Value[1];
-                chkCabin.Checked = Classes.FlightSimValues.lights.Value[9];
-                chkCabin.Checked = Classes.FlightSimValues.lights.Value[9];
-                chkInstuments.Checked = Classes.FlightSimValues.lights.Value[5];
-                chkInstuments.Checked = Classes.FlightSimValues.lights.Value[5];
-                chkLanding.Checked = Classes.FlightSimValues.lights.Value[2];
-                chkLogo.Checked = Classes.FlightSimValues.lights.Value[8];
-                chkNavigation.Checked = Classes.FlightSimValues.lights.Value[0];
-                chkRecognition.Checked = Classes.FlightSimValues.lights.Value[6];
-                chkStrobes.Checked = Classes.FlightSimValues.lights.Value[4];
-                chkTaxi.Checked = Classes.FlightSimValues.lights.Value[3];
-                chkWing.Checked = Classes.FlightSimValues.lights.Value[7];
+                chkBeacon.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Beacon];
+                chkCabin.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Cabin];
+                chkInstuments.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Instruments];
+                chkLanding.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Landing];
+                chkLogo.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Logo];
+                chkNavigation.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Navigation];
+                chkRecognition.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Recognition];
+                chkStrobes.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Strobes];
+                chkTaxi.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Taxi];
+                chkWing.Checked = Classes.FlightSimValues.lights.Value[(int)LightType.Wing];
 
                 chkMstAvionics.Checked = Classes.FlightSimValues.avionics.Value > 0;
                 chkSeatBelts.Checked = Classes.FlightSimValues.seatbelts.Value == 1;
