@@ -108,8 +108,8 @@ namespace FlightSimulatorFirstOfficer
                 // of the year as an Int16 at byte 6, and the year as an Int16 at byte 8.
                 short yr = BitConverter.ToInt16(Classes.FlightSimValues.fsLocalDateTime.Value, 8);
 
-                DateTime d = new DateTime(yr, 01, 01, (int)Classes.FlightSimValues.fsLocalDateTime.Value[0],
-                   (int)Classes.FlightSimValues.fsLocalDateTime.Value[1], (int)Classes.FlightSimValues.fsLocalDateTime.Value[2]);
+                DateTime d = new DateTime(yr, 01, 01, Classes.FlightSimValues.fsLocalDateTime.Value[0],
+                   Classes.FlightSimValues.fsLocalDateTime.Value[1], Classes.FlightSimValues.fsLocalDateTime.Value[2]);
 
                 Int16 days = BitConverter.ToInt16(Classes.FlightSimValues.fsLocalDateTime.Value, 6);
 
@@ -208,9 +208,6 @@ namespace FlightSimulatorFirstOfficer
                 
 
                 txtAcftHeading.Text = Classes.FlightSimValues.currentAcftHeadingvalue.Value.ToString("F0");
-                // Heading is stored as a 16-bit fraction of a full circle, so 16384 maps to 90
-                // degrees.
-                double autoPilotHeadingHoldValue = (Classes.FlightSimValues.autoPilotheadingholdvalue.Value) * 360d / 65536d;
 
                 txtBankAngle.Text = Classes.FlightSimValues.bankAngle.Value.ToString("F0");
                 txtPitch.Text = Classes.FlightSimValues.acftPitch.Value.ToString("F0");

@@ -66,7 +66,7 @@ namespace FlightSimulatorFirstOfficer.Classes
                 {
                     FlightSimValues.apuStarter.Value = 1;
                     System.Threading.Thread.Sleep(5);
-                    FlightSimValues.apuGenSwitch.Value = (byte)1;
+                    FlightSimValues.apuGenSwitch.Value = 1;
                 }
 
                 // Clears the request flag so the caller does not ask for power again.

@@ -17,7 +17,7 @@ namespace FlightSimulatorFirstOfficer.Forms {
         }
 
         private void chkOverLay_CheckedChanged(object sender, EventArgs e) {
-            TopMost = chkOverLay.Checked ? true : false;
+            TopMost = chkOverLay.Checked;
         }
 
         private void timerMCP_Tick(object sender, EventArgs e) {
