@@ -81,8 +81,8 @@ namespace FlightSimulatorFirstOfficer.Classes
         /// <param name="fsmessage">FS Message to be be displayed.</param>
         /// <param name="offset">FSUIPC Short offset value.</param>
         /// <param name="fsvalue">Offset Value to be compared.</param>
-        /// <param name="x">Automatic checklist item clicked is 2 or 1</param>
-        private static void interactiveCheckListLessThan(string challengeWav, string responseWav, string fsmessage, Offset<short> offset, int fsvalue, int x)
+        /// <param name="mode">Automatic checklist item clicked is 2 or 1</param>
+        private static void interactiveCheckListLessThan(string challengeWav, string responseWav, string fsmessage, Offset<short> offset, int fsvalue, int mode)
         {
             checkListPause();
             MessageManager.ShowFSMessage(fsmessage, 1000);
@@ -91,15 +91,15 @@ namespace FlightSimulatorFirstOfficer.Classes
 
             // Mode 1 blocks this checklist thread until the sim value reaches fsvalue. Holding
             // Ctrl skips the wait so the item cannot stall forever. Mode 2 only pauses for
-            // chklistdelay. Any other value of x plays the response right away.
-            if (x == 1) while (offset.Value < fsvalue)
+            // chklistdelay. Any other mode plays the response right away.
+            if (mode == 1) while (offset.Value < fsvalue)
                 {
                     Thread.Sleep(500);
                     // Comparing with == means Ctrl must be held alone. Ctrl together with Shift or
                     // Alt does not break the wait.
                     if (Control.ModifierKeys == Keys.Control) break;
                 }
-            if (x == 2) Thread.Sleep(chklistdelay);
+            if (mode == 2) Thread.Sleep(chklistdelay);
 
             IOmanager.SoundPlayerFunction("Pilot\\" + responseWav + ".wav");
 
@@ -114,8 +114,8 @@ namespace FlightSimulatorFirstOfficer.Classes
         /// <param name="fsmessage">FS Message to be be displayed.</param>
         /// <param name="offset">FSUIPC Int offset value.</param>
         /// <param name="fsvalue">Offset Value to be compared.</param>
-        /// <param name="x">Automatic checklist item clicked is 2 or 1</param>
-        private static void interactiveCheckListLessThanInt(string challengeWav, string responseWav, string fsmessage, Offset<int> offset, int fsvalue, int x)
+        /// <param name="mode">Automatic checklist item clicked is 2 or 1</param>
+        private static void interactiveCheckListLessThanInt(string challengeWav, string responseWav, string fsmessage, Offset<int> offset, int fsvalue, int mode)
         {
             checkListPause();
             MessageManager.ShowFSMessage(fsmessage, 1000);
@@ -124,13 +124,13 @@ namespace FlightSimulatorFirstOfficer.Classes
 
             // Same as interactiveCheckListLessThan, but for 32-bit offsets, where a short would
             // overflow. The approach flaps item compares against 10500 this way.
-            if (x == 1) while (offset.Value < fsvalue)
+            if (mode == 1) while (offset.Value < fsvalue)
                 {
                     Thread.Sleep(500);
                     if (Control.ModifierKeys == Keys.Control) break;
                 }
 
-            if (x == 2) Thread.Sleep(chklistdelay);
+            if (mode == 2) Thread.Sleep(chklistdelay);
 
             IOmanager.SoundPlayerFunction("Pilot\\" + responseWav + ".wav");
 
@@ -145,8 +145,8 @@ namespace FlightSimulatorFirstOfficer.Classes
         /// <param name="fsmessage">FS Message to be be displayed.</param>
         /// <param name="offset">FSUIPC Int offset value.</param>
         /// <param name="fsvalue">Offset Value to be compared.</param>
-        /// <param name="x">Automatic checklist item clicked is 2 or 1</param>
-        private static void interactiveCheckList(string challengeWav, string responseWav, string fsmessage, Offset<int> offset, int fsvalue, int x)
+        /// <param name="mode">Automatic checklist item clicked is 2 or 1</param>
+        private static void interactiveCheckList(string challengeWav, string responseWav, string fsmessage, Offset<int> offset, int fsvalue, int mode)
         {
             checkListPause();
             MessageManager.ShowFSMessage(fsmessage, 1000);
@@ -154,12 +154,12 @@ namespace FlightSimulatorFirstOfficer.Classes
 
             // The wait ends only on exact equality. For example, the battery item passes 1, so a
             // reading of 2 would keep the loop waiting until Ctrl is held.
-            if (x == 1) while (offset.Value != fsvalue)
+            if (mode == 1) while (offset.Value != fsvalue)
                 {
                     Thread.Sleep(500);
                     if (Control.ModifierKeys == Keys.Control) break;
                 }
-            if (x == 2) Thread.Sleep(chklistdelay);
+            if (mode == 2) Thread.Sleep(chklistdelay);
 
             IOmanager.SoundPlayerFunction("Pilot\\" + responseWav + ".wav");
             checkListPause();
@@ -173,8 +173,8 @@ namespace FlightSimulatorFirstOfficer.Classes
         /// <param name="fsmessage">FS Message to be be displayed.</param>
         /// <param name="offset">FSUIPC Int offset value.</param>
         /// <param name="fsvalue">Offset Value to be compared.</param>
-        /// <param name="x">Automatic checklist item clicked is 2 or 1</param>
-        private static void interactiveCheckListEquals(string challengeWav, string responseWav, string fsmessage, Offset<int> offset, int fsvalue, int x)
+        /// <param name="mode">Automatic checklist item clicked is 2 or 1</param>
+        private static void interactiveCheckListEquals(string challengeWav, string responseWav, string fsmessage, Offset<int> offset, int fsvalue, int mode)
         {
             checkListPause();
             MessageManager.ShowFSMessage(fsmessage, 1000);
@@ -182,12 +182,12 @@ namespace FlightSimulatorFirstOfficer.Classes
 
             // This is the reverse of interactiveCheckList. It waits while the value still equals
             // fsvalue, so passing 0 for flaps means "wait until the flaps are anywhere but up".
-            if (x == 1) while (offset.Value == fsvalue)
+            if (mode == 1) while (offset.Value == fsvalue)
                 {
                     Thread.Sleep(500);
                     if (Control.ModifierKeys == Keys.Control) break;
                 }
-            if (x == 2) Thread.Sleep(chklistdelay);
+            if (mode == 2) Thread.Sleep(chklistdelay);
 
             IOmanager.SoundPlayerFunction("Pilot\\" + responseWav + ".wav");
             checkListPause();
