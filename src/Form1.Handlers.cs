@@ -443,9 +443,9 @@ namespace FlightSimulatorFirstOfficer
         {
             // The altitude offset takes metres in the high 16 bits, so the metre value is
             // multiplied by 65536 below; 1000 m is sent as 65,536,000.
-            int altFt1= MathManager.FeetToMeters(Convert.ToInt32(upDnAltHld.Value));
+            int altMeters= MathManager.FeetToMeters(Convert.ToInt32(upDnAltHld.Value));
             // An int holds this product only up to 32767 m before it overflows.
-            int altinmeters = altFt1 * 65536;
+            int altinmeters = altMeters * 65536;
             FlightSimValues.autoPilotAcftAltitude.Value = altinmeters;                // this number must be divided by 65536 and rounded down to nearest 100 to get the correct value out
 
         }

@@ -156,17 +156,17 @@ namespace FlightSimulatorFirstOfficer.Classes
         }
 
         /// <summary>
-        /// degree3Pos is warn minus twice warn, which is -warn, so with 30 the clip plays for 31 or
+        /// negativeLimit is warn minus twice warn, which is -warn, so with 30 the clip plays for 31 or
         /// -31 but not for 30 or -30. There is no latch: each call beyond the limit plays it again.
         /// The text must be a whole number; "12.5" makes Convert.ToInt32 throw FormatException.
         /// </summary>
         public static void bankAngleWarn(string bankAngle)
         {
-            int bankAngle2 = Convert.ToInt32(bankAngle);
-            int degree2 = bankangleWarn * 2;
-            int degree3Pos = bankangleWarn - degree2;
+            int bankDegrees = Convert.ToInt32(bankAngle);
+            int twiceWarn = bankangleWarn * 2;
+            int negativeLimit = bankangleWarn - twiceWarn;
 
-            if (bankAngle2 > bankangleWarn || bankAngle2 < degree3Pos)
+            if (bankDegrees > bankangleWarn || bankDegrees < negativeLimit)
             {
                 IOmanager.SoundPlayerFunction(@"System\bankAngleWarn.wav");
             }
